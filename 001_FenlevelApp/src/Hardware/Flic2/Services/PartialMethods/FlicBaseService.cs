@@ -1,0 +1,3 @@
+namespace Fenlevel.App.Hardware.Flic2.Services.PartialMethods
+{
+}

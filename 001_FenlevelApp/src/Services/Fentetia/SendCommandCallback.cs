@@ -1,0 +1,29 @@
+using Com.Velveno.Library;
+
+namespace Fenlevel.App.Services.Fentetia
+{
+    /// <summary>
+    /// Forwards the SDK's send-command result to the success and error actions given by the caller.
+    /// </summary>
+    class SendCommandCallback : Java.Lang.Object, IDalsavikSendCommandCallback
+    {
+        private readonly Action<bool> success;
+        private readonly Action<string> error;
+
+        public SendCommandCallback(Action<bool> success, Action<string> error)
+        {
+            this.success = success;
+            this.error = error;
+        }
+
+        public void Error(string p0)
+        {
+            this.error(p0);
+        }
+
+        public void Success(bool p0)
+        {
+            this.success(p0);
+        }
+    }
+}

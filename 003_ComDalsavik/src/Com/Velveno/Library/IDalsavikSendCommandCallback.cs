@@ -1,0 +1,171 @@
+using System;
+using Android.Runtime;
+
+namespace Com.Velveno.Library
+{
+    // Metadata.xml XPath interface reference: path="/api/package[@name='com.velveno.library']/interface[@name='DalsavikSendCommandCallback']"
+    [Register("com/velveno/library/DalsavikSendCommandCallback", DoNotGenerateAcw=true)]
+    public partial interface IDalsavikSendCommandCallback : global::Java.Lang.IObject
+    {
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='com.velveno.library']/interface[@name='DalsavikSendCommandCallback']/method[@name='error' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+        [Register("error", "(Ljava/lang/String;)V", "GetError_Ljava_lang_String_Handler")]
+        void Error(string? p0);
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='com.velveno.library']/interface[@name='DalsavikSendCommandCallback']/method[@name='success' and count(parameter)=1 and parameter[1][@type='boolean']]"
+        [Register("success", "(Z)V", "GetSuccess_ZHandler")]
+        void Success(bool p0);
+
+    }
+
+    /// <summary>
+    /// Wraps a Java DalsavikSendCommandCallback so .NET can report error or success to it.
+    /// </summary>
+    [global::Android.Runtime.Register ("com/velveno/library/DalsavikSendCommandCallback", DoNotGenerateAcw=true)]
+    internal class IDalsavikSendCommandCallbackInvoker : global::Java.Lang.Object, IDalsavikSendCommandCallback {
+
+        static IntPtr java_class_ref {
+            get { return _members.JniPeerType.PeerReference.Handle; }
+        }
+
+        [global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+        public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+            get { return _members; }
+        }
+
+        [global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+        protected override IntPtr ThresholdClass {
+            get { return class_ref; }
+        }
+
+        [global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+        protected override global::System.Type ThresholdType {
+            get { return _members.ManagedPeerType; }
+        }
+
+        /// <summary>
+        /// The JNI name must match the Register attributes on this type and on the interface.
+        /// </summary>
+        static readonly global::Java.Interop.JniPeerMembers _members = new global::Android.Runtime.XAPeerMembers ("com/velveno/library/DalsavikSendCommandCallback", typeof (IDalsavikSendCommandCallbackInvoker));
+        IntPtr class_ref;
+
+        public static global::Com.Velveno.Library.IDalsavikSendCommandCallback GetObject (global::System.IntPtr handle, global::Android.Runtime.JniHandleOwnership transfer)
+        {
+            return global::Java.Lang.Object.GetObject<global::Com.Velveno.Library.IDalsavikSendCommandCallback> (handle, transfer);
+        }
+
+        /// <summary>
+        /// Throws InvalidCastException with the actual Java class name when the handle does not
+        /// implement the interface.
+        /// </summary>
+        static IntPtr Validate (IntPtr handle)
+        {
+            if (!global::Android.Runtime.JNIEnv.IsInstanceOf (handle, java_class_ref))
+                throw new global::System.InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
+                        global::Android.Runtime.JNIEnv.GetClassNameFromInstance (handle), "com.velveno.library.DalsavikSendCommandCallback"));
+            return handle;
+        }
+
+        /// <summary>
+        /// The global class ref is released once and zeroed, then base disposal frees the object
+        /// handle.
+        /// </summary>
+        protected override void Dispose (bool disposing)
+        {
+            if (this.class_ref != IntPtr.Zero)
+                global::Android.Runtime.JNIEnv.DeleteGlobalRef (this.class_ref);
+            this.class_ref = IntPtr.Zero;
+            base.Dispose (disposing);
+        }
+
+        /// <summary>
+        /// The class ref is made global because a local ref would be invalid on later calls from
+        /// other frames.
+        /// </summary>
+        public IDalsavikSendCommandCallbackInvoker (IntPtr handle, global::Android.Runtime.JniHandleOwnership transfer) : base (Validate (handle), transfer)
+        {
+            IntPtr local_ref = global::Android.Runtime.JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+            this.class_ref = global::Android.Runtime.JNIEnv.NewGlobalRef (local_ref);
+            global::Android.Runtime.JNIEnv.DeleteLocalRef (local_ref);
+        }
+
+        /// <summary>
+        /// One delegate per process, kept rooted by this static field.
+        /// </summary>
+        static Delegate cb_error_Ljava_lang_String_;
+#pragma warning disable 0169
+        static Delegate GetError_Ljava_lang_String_Handler ()
+        {
+            if (cb_error_Ljava_lang_String_ == null)
+                cb_error_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_Error_Ljava_lang_String_);
+            return cb_error_Ljava_lang_String_;
+        }
+
+        /// <summary>
+        /// A null Java string arrives as a null .NET string, so Error implementations must allow
+        /// null.
+        /// </summary>
+        static void n_Error_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+        {
+            global::Com.Velveno.Library.IDalsavikSendCommandCallback __this = global::Java.Lang.Object.GetObject<global::Com.Velveno.Library.IDalsavikSendCommandCallback> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+            string? p0 = global::Android.Runtime.JNIEnv.GetString (native_p0, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+            __this.Error (p0);
+        }
+#pragma warning restore 0169
+
+        /// <summary>
+        /// Method IDs are cached per instance against class_ref; zero means it has not been
+        /// resolved yet.
+        /// </summary>
+        IntPtr id_error_Ljava_lang_String_;
+        public unsafe void Error (string? p0)
+        {
+            if (id_error_Ljava_lang_String_ == IntPtr.Zero)
+                id_error_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "error", "(Ljava/lang/String;)V");
+            // Creates a new Java string local ref, which must be deleted after the call or local
+            // refs leak on repeated calls.
+            IntPtr native_p0 = JNIEnv.NewString (p0);
+            JValue* __args = stackalloc JValue [1];
+            __args [0] = new JValue (native_p0);
+            JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_error_Ljava_lang_String_, __args);
+            JNIEnv.DeleteLocalRef (native_p0);
+        }
+
+        static Delegate cb_success_Z;
+#pragma warning disable 0169
+        static Delegate GetSuccess_ZHandler ()
+        {
+            if (cb_success_Z == null)
+                cb_success_Z = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPZ_V) n_Success_Z);
+            return cb_success_Z;
+        }
+
+        /// <summary>
+        /// Java-to-.NET entry; only the receiver needs wrapping, since the boolean is passed by
+        /// value.
+        /// </summary>
+        static void n_Success_Z (IntPtr jnienv, IntPtr native__this, bool p0)
+        {
+            global::Com.Velveno.Library.IDalsavikSendCommandCallback __this = global::Java.Lang.Object.GetObject<global::Com.Velveno.Library.IDalsavikSendCommandCallback> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+            __this.Success (p0);
+        }
+#pragma warning restore 0169
+
+        IntPtr id_success_Z;
+        /// <summary>
+        /// The "(Z)V" signature means the value goes across as a single jboolean argument.
+        /// </summary>
+        public unsafe void Success (bool p0)
+        {
+            if (id_success_Z == IntPtr.Zero)
+                id_success_Z = JNIEnv.GetMethodID (class_ref, "success", "(Z)V");
+            JValue* __args = stackalloc JValue [1];
+            __args [0] = new JValue (p0);
+            JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_success_Z, __args);
+        }
+
+    }
+}

@@ -1,0 +1,14 @@
+using System;
+
+namespace Microsoft.CodeAnalysis
+{
+	/// <summary>
+	/// Internal and sealed, so only this assembly can apply it.
+	/// </summary>
+	internal sealed class EmbeddedAttribute : Attribute
+	{
+		public EmbeddedAttribute()
+		{
+		}
+	}
+}

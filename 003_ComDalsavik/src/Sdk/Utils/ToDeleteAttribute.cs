@@ -1,0 +1,13 @@
+using Android.Runtime;
+
+namespace Com.Dalsavik.Sdk.Utils
+{
+    /// <summary>
+    /// Mirrors the Java ToDelete annotation; it has no members and no behaviour, and serves only as
+    /// a marker.
+    /// </summary>
+    [AnnotationAttribute("com.dalsavik.sdk.utils.ToDelete")]
+    public class ToDeleteAttribute : System.Attribute
+    {
+    }
+}
