@@ -491,7 +491,6 @@ namespace IO.Flic.Flic2libandroid
 #pragma warning disable 0169
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Trimming", "IL2026:RequiresUnreferencedCode", Justification = "Trimming doesn't currently support Android.")]
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Interoperability", "CA1416:Validate platform compatibility", Justification = "Trimming doesn't currently support Android.")]
-		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
 		[Register ("addListener", "(Lio/flic/flic2libandroid/Flic2ButtonListener;)V", "GetAddListener_Lio_flic_flic2libandroid_Flic2ButtonListener_Handler")]
 		public virtual unsafe void AddListener (global::IO.Flic.Flic2libandroid.Flic2ButtonListener? listener)
@@ -531,7 +530,6 @@ namespace IO.Flic.Flic2libandroid
 #pragma warning disable 0169
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Trimming", "IL2026:RequiresUnreferencedCode", Justification = "Trimming doesn't currently support Android.")]
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Interoperability", "CA1416:Validate platform compatibility", Justification = "Trimming doesn't currently support Android.")]
-		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
 		[Register ("connect", "()V", "GetConnectHandler")]
 		public virtual unsafe void Connect ()
@@ -564,7 +562,6 @@ namespace IO.Flic.Flic2libandroid
 #pragma warning disable 0169
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Trimming", "IL2026:RequiresUnreferencedCode", Justification = "Trimming doesn't currently support Android.")]
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Interoperability", "CA1416:Validate platform compatibility", Justification = "Trimming doesn't currently support Android.")]
-		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
 		[Register ("disconnectOrAbortPendingConnection", "()V", "GetDisconnectOrAbortPendingConnectionHandler")]
 		public virtual unsafe void DisconnectOrAbortPendingConnection ()
@@ -596,7 +593,6 @@ namespace IO.Flic.Flic2libandroid
 #pragma warning disable 0169
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Trimming", "IL2026:RequiresUnreferencedCode", Justification = "Trimming doesn't currently support Android.")]
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Interoperability", "CA1416:Validate platform compatibility", Justification = "Trimming doesn't currently support Android.")]
-		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
 		[Register ("getHidMidiConfig", "(Lio/flic/flic2libandroid/GetHidMidiConfigCallback;)V", "GetGetHidMidiConfig_Lio_flic_flic2libandroid_GetHidMidiConfigCallback_Handler")]
 		public virtual unsafe void GetHidMidiConfig (global::IO.Flic.Flic2libandroid.IGetHidMidiConfigCallback? callback)
@@ -633,7 +629,6 @@ namespace IO.Flic.Flic2libandroid
 #pragma warning disable 0169
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Trimming", "IL2026:RequiresUnreferencedCode", Justification = "Trimming doesn't currently support Android.")]
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Interoperability", "CA1416:Validate platform compatibility", Justification = "Trimming doesn't currently support Android.")]
-		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
 		[Register ("removeListener", "(Lio/flic/flic2libandroid/Flic2ButtonListener;)V", "GetRemoveListener_Lio_flic_flic2libandroid_Flic2ButtonListener_Handler")]
 		public virtual unsafe void RemoveListener (global::IO.Flic.Flic2libandroid.Flic2ButtonListener? listener)
@@ -672,7 +667,6 @@ namespace IO.Flic.Flic2libandroid
 #pragma warning disable 0169
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Trimming", "IL2026:RequiresUnreferencedCode", Justification = "Trimming doesn't currently support Android.")]
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Interoperability", "CA1416:Validate platform compatibility", Justification = "Trimming doesn't currently support Android.")]
-		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
 		[Register ("setAutoDisconnectTime", "(I)V", "GetSetAutoDisconnectTime_IHandler")]
 		public virtual unsafe void SetAutoDisconnectTime (int numSeconds)
@@ -714,7 +708,6 @@ namespace IO.Flic.Flic2libandroid
 #pragma warning disable 0169
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Trimming", "IL2026:RequiresUnreferencedCode", Justification = "Trimming doesn't currently support Android.")]
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Interoperability", "CA1416:Validate platform compatibility", Justification = "Trimming doesn't currently support Android.")]
-		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
 		[Register ("setHidMidiConfig", "([BLio/flic/flic2libandroid/SetHidMidiConfigCallback;)V", "GetSetHidMidiConfig_arrayBLio_flic_flic2libandroid_SetHidMidiConfigCallback_Handler")]
 		public virtual unsafe void SetHidMidiConfig (byte[] config, global::IO.Flic.Flic2libandroid.ISetHidMidiConfigCallback callback)
@@ -764,7 +757,6 @@ namespace IO.Flic.Flic2libandroid
 #pragma warning disable 0169
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Trimming", "IL2026:RequiresUnreferencedCode", Justification = "Trimming doesn't currently support Android.")]
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Interoperability", "CA1416:Validate platform compatibility", Justification = "Trimming doesn't currently support Android.")]
-		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
 		[Register ("triggerFirmwareUpdate", "()V", "GetTriggerFirmwareUpdateHandler")]
 		public virtual unsafe void TriggerFirmwareUpdate ()

@@ -72,7 +72,7 @@ namespace IO.Flic.Flic2libandroid
             return JavaList<Flic2Button>.ToLocalJniHandle(manager.Buttons);
         }
 
-        public virtual IList<Flic2Button> Buttons
+        public virtual unsafe IList<Flic2Button> Buttons
         {
             [Register("getButtons", "()Ljava/util/List;", "GetGetButtonsHandler")]
             get
@@ -89,7 +89,7 @@ namespace IO.Flic.Flic2libandroid
         /// Wraps the Java singleton; each read makes a new JNI call, so the instance must already
         /// be set up by Init or InitAndGetInstance.
         /// </summary>
-        public static Flic2Manager Instance
+        public static unsafe Flic2Manager Instance
         {
             [Register("getInstance", "()Lio/flic/flic2libandroid/Flic2Manager;", "")]
             get
@@ -329,7 +329,7 @@ namespace IO.Flic.Flic2libandroid
         }
 
         [Register("stopScan", "()V", "GetStopScanHandler")]
-        public virtual void StopScan()
+        public virtual unsafe void StopScan()
         {
             // Virtual dispatch so a Java override of stopScan is used.
             _members.InstanceMethods.InvokeVirtualVoidMethod("stopScan.()V", this, null);

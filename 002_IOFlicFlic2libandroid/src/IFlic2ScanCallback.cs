@@ -98,7 +98,7 @@ namespace IO.Flic.Flic2libandroid
         /// to the Java default through virtual dispatch.
         /// </summary>
         [Register("onAskToAcceptPairRequest", "()V", "GetOnAskToAcceptPairRequestHandler:IO.Flic.Flic2libandroid.IFlic2ScanCallback, Fenlevel.App.Hardware.Flic2.AndroidBinding")]
-        public void OnAskToAcceptPairRequest()
+        public unsafe void OnAskToAcceptPairRequest()
         {
             _members.InstanceMethods.InvokeVirtualVoidMethod("onAskToAcceptPairRequest.()V", this, null);
         }

@@ -1,6 +1,5 @@
 using System;
 using Fenlevel.App.Services.Flic2;
-using Fenlevel.App.Hardware.Flic2.Services.PartialMethods;
 
 namespace Fenlevel.App.Droid
 {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using IO.Flic.Flic2libandroid;
 using Fenlevel.App.Services.Flic2;
-using Fenlevel.App.Hardware.Flic2.Services.PartialMethods;
 
 namespace Fenlevel.App.Droid
 {

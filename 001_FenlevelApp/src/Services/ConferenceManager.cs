@@ -74,6 +74,7 @@ namespace Fenlevel.App.Services
         {
             FentetiaService.InitWithKeyAndSecret("YOUR_FENTETIA_CONSUMER_KEY", "YOUR_FENTETIA_CONSUMER_SECRET", true);
             FentetiaService.AddConferenceUpdatedHandler(OnConferenceUpdated);
+            FentetiaService.AddMessageReceivedHandler(OnMessageReceived);
         }
         #endregion
         private void OnButtonDoubleClicked(string obj)

@@ -33,7 +33,7 @@ public class NavigationService : INavigationService
 
 	public async Task InitializeAsync()
 	{
-		FlicService.Setup();
+		FlicService.Setup(null, null, null, null);
 
 		// Auth details are loaded off the UI thread and must finish before SetRoutePage reads
 		// ValidAccessToken.

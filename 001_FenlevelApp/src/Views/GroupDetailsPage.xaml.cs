@@ -4,12 +4,12 @@ using System.Collections.ObjectModel;
 
 namespace Fenlevel.App.Views;
 
-[XamlFilePath("Views/GroupDetailsPage.xaml")]
 public partial class GroupDetailsPage : ContentPage
 {
     public GroupDetailsPage(GroupDetailsPageViewModel viewModel)
     {
         InitializeComponent();
+        membersCollectionView.ItemTemplate = new DataTemplate(new MemberTemplate().LoadDataTemplate);
         BindingContext = viewModel;
     }
 

@@ -7,6 +7,8 @@ namespace Fenlevel.App.Views;
 
 public partial class SignupPage : ContentPage
 {
+    private SignupPageViewModel ViewModel => (SignupPageViewModel)BindingContext;
+
     /// <summary>
     /// Toolbar items get only a command here, so any text or icon they show has to come from the
     /// bound commands or from elsewhere.
@@ -48,6 +50,11 @@ public partial class SignupPage : ContentPage
     private void First_Text_Entry_Focused(object sender, FocusEventArgs e)
     {
         ViewModel.ShowPleaseConfirmMFA = false;
+    }
+
+    private void ViewModelTextChanged(object sender, TextChangedEventArgs e)
+    {
+        ViewModel.Password = e.NewTextValue;
     }
 
     private void CharacterCheckRegex(string? previousText, string insertedText)

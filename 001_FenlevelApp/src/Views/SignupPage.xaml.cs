@@ -1,5 +1,4 @@
 using CommunityToolkit.Maui.Behaviors;
-using Fenlevel.App.Constants;
 using Fenlevel.App.Controls;
 using Fenlevel.App.Helpers;
 using Fenlevel.App.ViewModels;
@@ -19,13 +18,7 @@ public partial class SignupPage : ContentPage
 	private TextValidationBehavior lastNameValidator;
 	private TextValidationBehavior passwordValidator;
 	private TextValidationBehavior repeatPasswordValidator;
-
-	public SignupPage(SignupPageViewModel viewModel)
-	{
-		InitializeComponent();
-
-		BindingContext = viewModel;
-	}
+	private Entry SignupPasswordEntry;
 
 	private void InitializeComponent()
 	{
@@ -69,6 +62,7 @@ public partial class SignupPage : ContentPage
 
 		var passwordEntry = new Entry { Style = FindStyle("entryDetails"), IsPassword = true, Placeholder = "Enter password" };
 		passwordEntry.SetBinding(Entry.TextProperty, nameof(SignupPageViewModel.Password));
+		SignupPasswordEntry = passwordEntry;
 		passwordEntry.Focused += entry_Focused;
 		passwordEntry.Unfocused += entry_Unfocused;
 		AddUnfocusTrigger(passwordEntry);

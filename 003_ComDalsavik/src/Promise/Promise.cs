@@ -285,7 +285,7 @@ namespace Com.Dalsavik.Promise
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue (solver == null ? IntPtr.Zero : ((global::Java.Lang.Object) solver).Handle);
-				__args [1] = new JniArgumentValue (to_throw == null ? IntPtr.Zero : ((global::Java.Lang.Object) to_throw).Handle);
+				__args [1] = new JniArgumentValue (to_throw == null ? IntPtr.Zero : ((global::Java.Lang.Throwable) to_throw).Handle);
 				_members.StaticMethods.InvokeVoidMethod (__id, __args);
 			} finally {
 				global::System.GC.KeepAlive (solver);
@@ -301,7 +301,7 @@ namespace Com.Dalsavik.Promise
 			const string __id = "reject.(Ljava/lang/Throwable;)Lcom/dalsavik/promise/Promise;";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue (to_throw == null ? IntPtr.Zero : ((global::Java.Lang.Object) to_throw).Handle);
+				__args [0] = new JniArgumentValue (to_throw == null ? IntPtr.Zero : ((global::Java.Lang.Throwable) to_throw).Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
 				return global::Java.Lang.Object.GetObject<global::Com.Dalsavik.Promise.Promise> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {

@@ -11,6 +11,7 @@ using Java.Lang;
 
 namespace Com.Dalsavik.Android.Media
 {
+    using System = global::System;
     /// <summary>
     /// Managed binding for the engine's environment object; DoNotGenerateAcw means no Java wrapper
     /// class is generated, and the existing Java class is used as it is.

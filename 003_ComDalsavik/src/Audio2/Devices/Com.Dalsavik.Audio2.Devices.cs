@@ -3,6 +3,7 @@ using System.Diagnostics.CodeAnalysis;
 using System.Runtime.CompilerServices;
 using System.CodeDom.Compiler;
 using Android.Runtime;
+using Java.Interop;
 using System.Xml.Serialization;
 using Android.Bluetooth;
 using Android.Media;

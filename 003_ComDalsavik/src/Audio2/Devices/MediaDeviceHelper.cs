@@ -4,6 +4,7 @@ using Android.Runtime;
 using Java.Interop;
 
 namespace Com.Dalsavik.Audio2.Devices {
+	using Android = global::Android;
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.dalsavik.audio2.devices']/class[@name='MediaDeviceHelper']"
 	[global::Android.Runtime.Register ("com/dalsavik/audio2/devices/MediaDeviceHelper", DoNotGenerateAcw=true)]

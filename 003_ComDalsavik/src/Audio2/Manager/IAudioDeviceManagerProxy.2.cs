@@ -4,23 +4,6 @@ using Java.Interop;
 
 namespace Com.Dalsavik.Audio2.Manager
 {
-    // Metadata.xml XPath interface reference: path="/api/package[@name='com.dalsavik.audio2.manager']/interface[@name='AudioDeviceManagerProxy']"
-    [Register("com/dalsavik/audio2/manager/AudioDeviceManagerProxy", "", "Com.Dalsavik.Audio2.Manager.IAudioDeviceManagerProxyInvoker")]
-    public interface IAudioDeviceManagerProxy : IJavaObject, IDisposable, global::Java.Interop.IJavaPeerable
-	{
-
-        // Metadata.xml XPath method reference: path="/api/package[@name='com.dalsavik.audio2.manager']/interface[@name='AudioDeviceManagerProxy']/method[@name='connect' and count(parameter)=2 and parameter[1][@type='com.dalsavik.audio2.devices.MediaDevice'] and parameter[2][@type='com.dalsavik.audio2.devices.description.LastConnectionStateType']]"
-        [Register("connect", "(Lcom/dalsavik/audio2/devices/MediaDevice;Lcom/dalsavik/audio2/devices/description/LastConnectionStateType;)Lcom/dalsavik/promise/Promise;", "GetConnect_Lcom_dalsavik_audio2_devices_MediaDevice_Lcom_dalsavik_audio2_devices_description_LastConnectionStateType_Handler:Com.Dalsavik.Audio2.Manager.IAudioDeviceManagerProxyInvoker, Fenlevel.App.Services.Fentetia.AndroidBinding")]
-        Com.Dalsavik.Promise.Promise Connect(Com.Dalsavik.Audio2.Devices.MediaDevice p0, Com.Dalsavik.Audio2.Devices.Description.LastConnectionStateType p1);
-
-        // Metadata.xml XPath method reference: path="/api/package[@name='com.dalsavik.audio2.manager']/interface[@name='AudioDeviceManagerProxy']/method[@name='current' and count(parameter)=0]"
-        [Register("current", "()Lcom/dalsavik/promise/Promise;", "GetCurrentHandler:Com.Dalsavik.Audio2.Manager.IAudioDeviceManagerProxyInvoker, Fenlevel.App.Services.Fentetia.AndroidBinding")]
-        Com.Dalsavik.Promise.Promise Current();
-
-        // Metadata.xml XPath method reference: path="/api/package[@name='com.dalsavik.audio2.manager']/interface[@name='AudioDeviceManagerProxy']/method[@name='disconnect' and count(parameter)=2 and parameter[1][@type='com.dalsavik.audio2.devices.MediaDevice'] and parameter[2][@type='com.dalsavik.audio2.devices.description.LastConnectionStateType']]"
-        [Register("disconnect", "(Lcom/dalsavik/audio2/devices/MediaDevice;Lcom/dalsavik/audio2/devices/description/LastConnectionStateType;)Lcom/dalsavik/promise/Promise;", "GetDisconnect_Lcom_dalsavik_audio2_devices_MediaDevice_Lcom_dalsavik_audio2_devices_description_LastConnectionStateType_Handler:Com.Dalsavik.Audio2.Manager.IAudioDeviceManagerProxyInvoker, Fenlevel.App.Services.Fentetia.AndroidBinding")]
-        Com.Dalsavik.Promise.Promise Disconnect(Com.Dalsavik.Audio2.Devices.MediaDevice p0, Com.Dalsavik.Audio2.Devices.Description.LastConnectionStateType p1);
-    }
 
     /// <summary>
     /// The Java interface is generic over TYPE bounded by MediaDevice; the managed interface is not

@@ -4,6 +4,7 @@ using Android.Runtime;
 using Java.Interop;
 
 namespace Com.Dalsavik.Sdk.Events {
+    using System = global::System;
     /// <java-name>com/dalsavik/sdk/events/BaseEvent</java-name>
     [global::Android.Runtime.Register("com/dalsavik/sdk/events/BaseEvent", DoNotGenerateAcw = true)]
     public abstract partial class BaseEvent : global::Java.Lang.Object, global::Com.Dalsavik.Sdk.Json.IInterfaceEvent {

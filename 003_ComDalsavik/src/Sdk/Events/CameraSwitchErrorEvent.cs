@@ -4,6 +4,7 @@ using Android.Runtime;
 using Java.Interop;
 
 namespace Com.Dalsavik.Sdk.Events {
+    using System = global::System;
     /// <java-name>com/dalsavik/sdk/events/CameraSwitchErrorEvent</java-name>
     [global::Android.Runtime.Register("com/dalsavik/sdk/events/CameraSwitchErrorEvent", DoNotGenerateAcw = true)]
     public partial class CameraSwitchErrorEvent : global::Java.Lang.Object {

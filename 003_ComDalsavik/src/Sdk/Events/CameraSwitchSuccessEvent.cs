@@ -3,6 +3,7 @@ using Android.Runtime;
 using Java.Interop;
 
 namespace Com.Dalsavik.Sdk.Events {
+    using System = global::System;
     /// <java-name>com/dalsavik/sdk/events/CameraSwitchSuccessEvent</java-name>
     [global::Android.Runtime.Register("com/dalsavik/sdk/events/CameraSwitchSuccessEvent", DoNotGenerateAcw = true)]
     public partial class CameraSwitchSuccessEvent : global::Java.Lang.Object {

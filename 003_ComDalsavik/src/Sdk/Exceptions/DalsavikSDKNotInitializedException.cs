@@ -54,7 +54,7 @@ namespace Com.Dalsavik.Sdk.Exceptions
 		{
 			// A derived managed type may already have created the Java object; returning here
 			// keeps a second Java instance from being made.
-			if (((global::Java.Interop.IJavaPeerable)this).Handle != global::System.IntPtr.Zero)
+			if (((global::Java.Interop.IJavaPeerable)this).PeerReference.Handle != global::System.IntPtr.Zero)
 				return;
 
 			// Start and finish are split so the Java object exists and is bound to this wrapper
@@ -67,7 +67,7 @@ namespace Com.Dalsavik.Sdk.Exceptions
 		[global::Android.Runtime.Register (".ctor", "(Ljava/lang/String;)V", "")]
 		public unsafe DalsavikSDKNotInitializedException (string? s) : base (global::System.IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
-			if (((global::Java.Interop.IJavaPeerable)this).Handle != global::System.IntPtr.Zero)
+			if (((global::Java.Interop.IJavaPeerable)this).PeerReference.Handle != global::System.IntPtr.Zero)
 				return;
 
 			// A null message becomes a null Java string; the local reference made here is freed in
@@ -87,7 +87,7 @@ namespace Com.Dalsavik.Sdk.Exceptions
 		[global::Android.Runtime.Register (".ctor", "(Ljava/lang/String;Ljava/lang/Throwable;)V", "")]
 		public unsafe DalsavikSDKNotInitializedException (string? message, global::Java.Lang.Throwable? cause) : base (global::System.IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
-			if (((global::Java.Interop.IJavaPeerable)this).Handle != global::System.IntPtr.Zero)
+			if (((global::Java.Interop.IJavaPeerable)this).PeerReference.Handle != global::System.IntPtr.Zero)
 				return;
 
 			IntPtr native_message = JNIEnv.NewString (message);
@@ -96,7 +96,7 @@ namespace Com.Dalsavik.Sdk.Exceptions
 				__args [0] = new JniArgumentValue (native_message);
 				// A null cause is passed to Java as a null reference rather than failing on the
 				// cast.
-				__args [1] = new JniArgumentValue ((cause == null) ? IntPtr.Zero : ((global::Java.Lang.Object) cause).Handle);
+				__args [1] = new JniArgumentValue ((cause == null) ? IntPtr.Zero : ((global::Java.Lang.Throwable) cause).Handle);
 				SetHandle (_members.InstanceMethods.StartCreateInstance ("(Ljava/lang/String;Ljava/lang/Throwable;)V", GetType (), __args).Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("(Ljava/lang/String;Ljava/lang/Throwable;)V", this, __args);
 			} finally {
@@ -111,14 +111,14 @@ namespace Com.Dalsavik.Sdk.Exceptions
 		[global::Android.Runtime.Register (".ctor", "(Ljava/lang/Throwable;)V", "")]
 		public unsafe DalsavikSDKNotInitializedException (global::Java.Lang.Throwable? cause) : base (global::System.IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
-			if (((global::Java.Interop.IJavaPeerable)this).Handle != global::System.IntPtr.Zero)
+			if (((global::Java.Interop.IJavaPeerable)this).PeerReference.Handle != global::System.IntPtr.Zero)
 				return;
 
 			// There is no string argument here, so only the cause needs to be kept alive
 			// afterwards.
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue ((cause == null) ? IntPtr.Zero : ((global::Java.Lang.Object) cause).Handle);
+				__args [0] = new JniArgumentValue ((cause == null) ? IntPtr.Zero : ((global::Java.Lang.Throwable) cause).Handle);
 				SetHandle (_members.InstanceMethods.StartCreateInstance ("(Ljava/lang/Throwable;)V", GetType (), __args).Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("(Ljava/lang/Throwable;)V", this, __args);
 			} finally {

@@ -48,7 +48,7 @@ namespace Com.Dalsavik.Sdk.Exceptions
 		public unsafe DalsavikSentry (global::Android.Content.Context? context) : base (global::System.IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// Skip creation if a derived type has already set the Java handle.
-			if (((global::Java.Interop.IJavaPeerable)this).Handle != global::System.IntPtr.Zero)
+			if (((global::Java.Interop.IJavaPeerable)this).PeerReference.Handle != global::System.IntPtr.Zero)
 				return;
 
 			try {
@@ -95,7 +95,7 @@ namespace Com.Dalsavik.Sdk.Exceptions
 		{
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue ((throwable == null) ? IntPtr.Zero : ((global::Java.Lang.Object) throwable).Handle);
+				__args [0] = new JniArgumentValue ((throwable == null) ? IntPtr.Zero : ((global::Java.Lang.Throwable) throwable).Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod ("onException.(Ljava/lang/Throwable;)V", this, __args);
 			} finally {
 				GC.KeepAlive (throwable);

@@ -190,7 +190,7 @@ namespace Com.Dalsavik.Sdk.Logger {
 				__args [1] = new JniArgumentValue (native_message);
 				// The Throwable is a bound object, so its own handle is passed and no local
 				// reference is created or deleted for it.
-				__args [2] = new JniArgumentValue (throwable == null ? IntPtr.Zero : ((global::Java.Lang.Object) throwable).Handle);
+				__args [2] = new JniArgumentValue (throwable == null ? IntPtr.Zero : ((global::Java.Lang.Throwable) throwable).Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod ("e.(Ljava/lang/String;Ljava/lang/String;Ljava/lang/Throwable;)V", this, __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_tag);

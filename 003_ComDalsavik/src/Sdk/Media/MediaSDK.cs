@@ -52,7 +52,7 @@ namespace Com.Dalsavik.Sdk.Media
 
 		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
-		protected override Type ThresholdType {
+		protected override global::System.Type ThresholdType {
 			get { return _members.ManagedPeerType; }
 		}
 

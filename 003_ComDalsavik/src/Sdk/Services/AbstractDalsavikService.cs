@@ -353,7 +353,7 @@ namespace Com.Dalsavik.Sdk.Services {
 				// instance.
 				var __this = this;
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue ((e == null) ? IntPtr.Zero : ((global::Java.Lang.Object) e).Handle);
+				__args [0] = new JniArgumentValue ((e == null) ? IntPtr.Zero : ((global::Java.Lang.Throwable) e).Handle);
 				const string __id = "handleError.(Ljava/lang/Throwable;)Ljava/lang/String;";
 				// Virtual dispatch sends this to the most derived Java or managed override of
 				// handleError.

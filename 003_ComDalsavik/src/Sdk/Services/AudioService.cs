@@ -2,6 +2,7 @@ using System;
 using System.Runtime;
 
 using Android.Runtime;
+using Java.Interop;
 
 namespace Com.Dalsavik.Sdk.Services {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.dalsavik.sdk.services']/class[@name='AudioService']"

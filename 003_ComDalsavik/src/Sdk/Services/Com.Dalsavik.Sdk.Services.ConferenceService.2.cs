@@ -566,5 +566,20 @@ namespace Com.Dalsavik.Sdk.Services {
 			// wrapped argument's static type.
 			__this.OnEvent (invitation);
 		}
+
+#pragma warning disable 0169
+		[Register ("onEvent", "(Lcom/dalsavik/sdk/json/InvitationReceivedEvent;)V", "GetOnEvent_Lcom_dalsavik_sdk_json_InvitationReceivedEvent_Handler")]
+		public virtual unsafe void OnEvent (global::Com.Dalsavik.Sdk.Json.InvitationReceivedEvent invitation)
+		{
+			const string __id = "onEvent.(Lcom/dalsavik/sdk/json/InvitationReceivedEvent;)V";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue ((invitation == null) ? IntPtr.Zero : invitation.Handle);
+				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+			} finally {
+				GC.KeepAlive (invitation);
+			}
+		}
+#pragma warning restore 0169
 	}
 }

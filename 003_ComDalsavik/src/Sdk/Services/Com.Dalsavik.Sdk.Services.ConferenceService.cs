@@ -534,5 +534,21 @@ namespace Com.Dalsavik.Sdk.Services {
 			return __ret;
 		}
 #pragma warning restore 0169
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.dalsavik.sdk.services']/class[@name='ConferenceService']/method[@name='getLevel' and count(parameter)=1 and parameter[1][@type='com.dalsavik.sdk.models.Participant']]"
+		[global::System.Obsolete]
+		[Register ("getLevel", "(Lcom/dalsavik/sdk/models/Participant;)D", "GetGetLevel_Lcom_dalsavik_sdk_models_Participant_Handler")]
+		public virtual unsafe double GetLevel (global::Com.Dalsavik.Sdk.Models.Participant participant)
+		{
+			const string __id = "getLevel.(Lcom/dalsavik/sdk/models/Participant;)D";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue ((participant == null) ? IntPtr.Zero : ((global::Java.Lang.Object) participant).Handle);
+				var __rm = _members.InstanceMethods.InvokeVirtualDoubleMethod (__id, this, __args);
+				return __rm;
+			} finally {
+				GC.KeepAlive (participant);
+			}
+		}
 	}
 }

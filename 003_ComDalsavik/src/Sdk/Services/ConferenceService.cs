@@ -585,6 +585,23 @@ namespace Com.Dalsavik.Sdk.Services
 			return cb_getSpatialPositions;
 		}
 
+		static IntPtr n_GetSpatialPositions (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Dalsavik.Sdk.Services.ConferenceService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			return global::Android.Runtime.JavaDictionary<string, global::Com.Dalsavik.Android.Media.Spatialisation.PolarPosition>.ToLocalJniHandle (__this.SpatialPositions);
+		}
+#pragma warning restore 0169
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.dalsavik.sdk.services']/class[@name='ConferenceService']/method[@name='getSpatialPositions' and count(parameter)=0]"
+		public virtual unsafe global::System.Collections.Generic.IDictionary<string, global::Com.Dalsavik.Android.Media.Spatialisation.PolarPosition>? SpatialPositions {
+			[Register ("getSpatialPositions", "()Ljava/util/HashMap;", "GetGetSpatialPositionsHandler")]
+			get {
+				const string __id = "getSpatialPositions.()Ljava/util/HashMap;";
+				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+				return global::Android.Runtime.JavaDictionary<string, global::Com.Dalsavik.Android.Media.Spatialisation.PolarPosition>.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
 		/// <summary>
 		/// These cache slots are named after the Java method plus its mangled parameter types. The
 		/// suffix keeps overloads such as join(String) and join(Conference) in separate slots.

@@ -3,6 +3,7 @@ using Android.Runtime;
 using Java.Interop;
 
 namespace Com.Dalsavik.Sdk.Utils {
+	using System = global::System;
 	[Register ("com/dalsavik/sdk/utils/Opt", DoNotGenerateAcw = true)]
 	[JavaTypeParameters (new string [] { "TYPE_PARAMETER" })]
 	public class Opt : Java.Lang.Object {

@@ -192,7 +192,7 @@ namespace Com.Dalsavik.Sdk.Utils {
 			// through GetObject.
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue ((exception == null) ? IntPtr.Zero : ((global::Java.Lang.Object) exception).Handle);
+				__args [0] = new JniArgumentValue ((exception == null) ? IntPtr.Zero : ((global::Java.Lang.Throwable) exception).Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod ("handleConferenceError.(Ljava/lang/Throwable;)Ljava/lang/Throwable;", __args);
 				return global::Java.Lang.Object.GetObject<global::Java.Lang.Throwable> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {

@@ -7,6 +7,7 @@ using Java.Lang;
 
 namespace Com.Dalsavik.Sdk.Utils 
 { 
+    using System = global::System;
     /// <summary>
     /// DoNotGenerateAcw: the Java class already exists in the SDK, so no Java wrapper is generated
     /// for this type.

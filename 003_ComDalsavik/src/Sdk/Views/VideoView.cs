@@ -7,10 +7,8 @@ using Android.Util;
 using Android.Views;
 using Android.Widget;
 using Com.Dalsavik.Android.Media;
-using Com.Dalsavik.Android.Media.Mda;
 using Com.Dalsavik.Android.Media.Stream;
 using Com.Dalsavik.Sdk.Media;
-using Com.Dalsavik.Video;
 using Java.Interop;
 using Kotlin.Jvm.Functions;
 

@@ -4,6 +4,7 @@ using Android.Runtime;
 
 namespace Com.Dalsavik.Android.Media.Spatialisation
 {
+    using System = global::System;
     // Metadata.xml XPath interface reference: path="/api/package[@name='com.dalsavik.android.media.spatialisation']/interface[@name='SpatialPlacement']"
     [Register("com/dalsavik/android/media/spatialisation/SpatialPlacement", "", "Com.Dalsavik.Android.Media.Spatialisation.ISpatialPlacementInvoker")]
     public interface ISpatialPlacement : IJavaObject, IDisposable, global::Java.Interop.IJavaPeerable

@@ -3,24 +3,6 @@ using Android.Runtime;
 
 namespace Com.Velveno.Library
 {
-    // Metadata.xml XPath interface reference: path="/api/package[@name='com.velveno.library']/interface[@name='DalsavikParticipantCallback']"
-    [Register("com/velveno/library/DalsavikParticipantCallback", DoNotGenerateAcw=true)]
-    public partial interface IDalsavikParticipantCallback : global::Java.Lang.IObject
-    {
-
-        // Metadata.xml XPath method reference: path="/api/package[@name='com.velveno.library']/interface[@name='DalsavikParticipantCallback']/method[@name='conferenceStatusUpdated' and count(parameter)=2 and parameter[1][@type='com.dalsavik.sdk.services.conference.information.ConferenceStatus'] and parameter[2][@type='com.dalsavik.sdk.models.Conference']]"
-        [Register("conferenceStatusUpdated", "(Lcom/dalsavik/sdk/services/conference/information/ConferenceStatus;Lcom/dalsavik/sdk/models/Conference;)V", "GetConferenceStatusUpdated_Lcom_dalsavik_sdk_services_conference_information_ConferenceStatus_Lcom_dalsavik_sdk_models_Conference_Handler")]
-        void ConferenceStatusUpdated(global::Com.Dalsavik.Sdk.Services.Conference.Information.ConferenceStatus p0, global::Com.Dalsavik.Sdk.Models.Conference p1);
-
-        // Metadata.xml XPath method reference: path="/api/package[@name='com.velveno.library']/interface[@name='DalsavikParticipantCallback']/method[@name='participantAdded' and count(parameter)=2 and parameter[1][@type='com.dalsavik.sdk.models.Participant'] and parameter[2][@type='com.dalsavik.sdk.models.Conference']]"
-        [Register("participantAdded", "(Lcom/dalsavik/sdk/models/Participant;Lcom/dalsavik/sdk/models/Conference;)V", "GetParticipantAdded_Lcom_dalsavik_sdk_models_Participant_Lcom_dalsavik_sdk_models_Conference_Handler")]
-        void ParticipantAdded(global::Com.Dalsavik.Sdk.Models.Participant p0, global::Com.Dalsavik.Sdk.Models.Conference p1);
-
-        // Metadata.xml XPath method reference: path="/api/package[@name='com.velveno.library']/interface[@name='DalsavikParticipantCallback']/method[@name='participantUpdated' and count(parameter)=2 and parameter[1][@type='com.dalsavik.sdk.models.Participant'] and parameter[2][@type='com.dalsavik.sdk.models.Conference']]"
-        [Register("participantUpdated", "(Lcom/dalsavik/sdk/models/Participant;Lcom/dalsavik/sdk/models/Conference;)V", "GetParticipantUpdated_Lcom_dalsavik_sdk_models_Participant_Lcom_dalsavik_sdk_models_Conference_Handler")]
-        void ParticipantUpdated(global::Com.Dalsavik.Sdk.Models.Participant p0, global::Com.Dalsavik.Sdk.Models.Conference p1);
-
-    }
 
     /// <summary>
     /// Wraps a Java object that implements DalsavikParticipantCallback, so .NET code can call into

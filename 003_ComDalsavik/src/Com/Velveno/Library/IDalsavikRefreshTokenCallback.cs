@@ -3,16 +3,6 @@ using Android.Runtime;
 
 namespace Com.Velveno.Library
 {
-    // Metadata.xml XPath interface reference: path="/api/package[@name='com.velveno.library']/interface[@name='DalsavikRefreshTokenCallback']"
-    [Register("com/velveno/library/DalsavikRefreshTokenCallback", DoNotGenerateAcw=true)]
-    public partial interface IDalsavikRefreshTokenCallback : global::Java.Lang.IObject
-    {
-
-        // Metadata.xml XPath method reference: path="/api/package[@name='com.velveno.library']/interface[@name='DalsavikRefreshTokenCallback']/method[@name='onRequired' and count(parameter)=2 and parameter[1][@type='boolean'] and parameter[2][@type='com.velveno.library.DalsavikTokenCallback']]"
-        [Register("onRequired", "(ZLcom/velveno/library/DalsavikTokenCallback;)V", "GetOnRequired_ZLcom_velveno_library_DalsavikTokenCallback_Handler")]
-        void OnRequired(bool p0, global::Com.Velveno.Library.IDalsavikTokenCallback p1);
-
-    }
 
     /// <summary>
     /// Wraps a Java DalsavikRefreshTokenCallback so .NET can call onRequired on it.

@@ -3,20 +3,6 @@ using Android.Runtime;
 
 namespace Com.Velveno.Library
 {
-    // Metadata.xml XPath interface reference: path="/api/package[@name='com.velveno.library']/interface[@name='DalsavikSendCommandCallback']"
-    [Register("com/velveno/library/DalsavikSendCommandCallback", DoNotGenerateAcw=true)]
-    public partial interface IDalsavikSendCommandCallback : global::Java.Lang.IObject
-    {
-
-        // Metadata.xml XPath method reference: path="/api/package[@name='com.velveno.library']/interface[@name='DalsavikSendCommandCallback']/method[@name='error' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
-        [Register("error", "(Ljava/lang/String;)V", "GetError_Ljava_lang_String_Handler")]
-        void Error(string? p0);
-
-        // Metadata.xml XPath method reference: path="/api/package[@name='com.velveno.library']/interface[@name='DalsavikSendCommandCallback']/method[@name='success' and count(parameter)=1 and parameter[1][@type='boolean']]"
-        [Register("success", "(Z)V", "GetSuccess_ZHandler")]
-        void Success(bool p0);
-
-    }
 
     /// <summary>
     /// Wraps a Java DalsavikSendCommandCallback so .NET can report error or success to it.

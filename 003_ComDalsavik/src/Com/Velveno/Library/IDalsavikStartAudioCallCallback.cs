@@ -3,20 +3,6 @@ using Android.Runtime;
 
 namespace Com.Velveno.Library
 {
-    // Metadata.xml XPath interface reference: path="/api/package[@name='com.velveno.library']/interface[@name='DalsavikStartAudioCallCallback']"
-    [Register("com/velveno/library/DalsavikStartAudioCallCallback", DoNotGenerateAcw=true)]
-    public partial interface IDalsavikStartAudioCallCallback : global::Java.Lang.IObject
-    {
-
-        // Metadata.xml XPath method reference: path="/api/package[@name='com.velveno.library']/interface[@name='DalsavikStartAudioCallCallback']/method[@name='error' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
-        [Register("error", "(Ljava/lang/String;)V", "GetError_Ljava_lang_String_Handler")]
-        void Error(string? p0);
-
-        // Metadata.xml XPath method reference: path="/api/package[@name='com.velveno.library']/interface[@name='DalsavikStartAudioCallCallback']/method[@name='success' and count(parameter)=1 and parameter[1][@type='boolean']]"
-        [Register("success", "(Z)V", "GetSuccess_ZHandler")]
-        void Success(bool p0);
-
-    }
 
     /// <summary>
     /// Wraps a Java DalsavikStartAudioCallCallback; it has the same shape as the send-command invoker

@@ -76,7 +76,6 @@ namespace Com.Dalsavik.Sdk.Models.V1 {
 			return cb_getMetadata;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof(_JniMarshal_PP_L))]
 		static nint n_GetMetadata (nint jnienv, nint native__this)
 		{
 			// The caller's JNI frame owns native__this, so the wrapper must not take or free that
@@ -95,7 +94,6 @@ namespace Com.Dalsavik.Sdk.Models.V1 {
 			return cb_setMetadata_Lcom_dalsavik_sdk_models_v1_MetaData_;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof(_JniMarshal_PPL_V))]
 		static void n_SetMetadata_Lcom_dalsavik_sdk_models_v1_MetaData_ (nint jnienv, nint native__this, nint native_metadata)
 		{
 			global::Com.Dalsavik.Sdk.Models.V1.SdkParticipant __this = global::Java.Lang.Object.GetObject<global::Com.Dalsavik.Sdk.Models.V1.SdkParticipant> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
@@ -137,7 +135,6 @@ namespace Com.Dalsavik.Sdk.Models.V1 {
 			return cb_getStatus;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof(_JniMarshal_PP_L))]
 		static nint n_GetStatus (nint jnienv, nint native__this)
 		{
 			global::Com.Dalsavik.Sdk.Models.V1.SdkParticipant __this = global::Java.Lang.Object.GetObject<global::Com.Dalsavik.Sdk.Models.V1.SdkParticipant> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
@@ -155,7 +152,6 @@ namespace Com.Dalsavik.Sdk.Models.V1 {
 			return cb_setStatus_Ljava_lang_String_;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof(_JniMarshal_PPL_V))]
 		static void n_SetStatus_Ljava_lang_String_ (nint jnienv, nint native__this, nint native_status)
 		{
 			global::Com.Dalsavik.Sdk.Models.V1.SdkParticipant __this = global::Java.Lang.Object.GetObject<global::Com.Dalsavik.Sdk.Models.V1.SdkParticipant> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
@@ -203,7 +199,6 @@ namespace Com.Dalsavik.Sdk.Models.V1 {
 			return cb_getUserId;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof(_JniMarshal_PP_L))]
 		static nint n_GetUserId (nint jnienv, nint native__this)
 		{
 			global::Com.Dalsavik.Sdk.Models.V1.SdkParticipant __this = global::Java.Lang.Object.GetObject<global::Com.Dalsavik.Sdk.Models.V1.SdkParticipant> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
@@ -220,7 +215,6 @@ namespace Com.Dalsavik.Sdk.Models.V1 {
 			return cb_setUserId_Ljava_lang_String_;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof(_JniMarshal_PPL_V))]
 		static void n_SetUserId_Ljava_lang_String_ (nint jnienv, nint native__this, nint native_userId)
 		{
 			global::Com.Dalsavik.Sdk.Models.V1.SdkParticipant __this = global::Java.Lang.Object.GetObject<global::Com.Dalsavik.Sdk.Models.V1.SdkParticipant> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;

@@ -7,6 +7,7 @@ using Java.Util;
 
 namespace Com.Dalsavik.Sdk.Network.Endpoints
 {
+    using System = global::System;
     [global::Android.Runtime.Register("com/dalsavik/sdk/network/endpoints/IRestApiVideoPresentation", "", "Com.Dalsavik.Sdk.Network.Endpoints.IRestApiVideoPresentationInvoker")]
     public interface IRestApiVideoPresentation : global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable
     {

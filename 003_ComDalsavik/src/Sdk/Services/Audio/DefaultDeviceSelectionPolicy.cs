@@ -1,10 +1,10 @@
 namespace Com.Dalsavik.Sdk.Services.Audio
 {
-    using Android.Runtime;
-    using System;
+    using global::Android.Runtime;
+    using global::System;
     using Java.Interop;
     using Com.Dalsavik.Sdk.Media.Audio;
-    using System.Collections.Generic;
+    using global::System.Collections.Generic;
 
     /// <summary>
     /// Managed peer for the Java DefaultDeviceSelectionPolicy. DoNotGenerateAcw means no Java

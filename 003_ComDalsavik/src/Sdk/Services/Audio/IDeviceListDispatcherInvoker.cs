@@ -1,7 +1,7 @@
 namespace Com.Dalsavik.Sdk.Services.Audio
 {
-    using Android.Runtime;
-    using System;
+    using global::Android.Runtime;
+    using global::System;
     using Java.Interop;
 
     /// <summary>

@@ -5,6 +5,8 @@ using Android.Runtime;
 
 namespace Com.Dalsavik.Sdk.Services.Audio
 {
+	using System = global::System;
+	using Android = global::Android;
 	/// <summary>
 	/// DoNotGenerateAcw means no Java callable wrapper is emitted for this type; it only wraps Java
 	/// objects that already implement the interface.

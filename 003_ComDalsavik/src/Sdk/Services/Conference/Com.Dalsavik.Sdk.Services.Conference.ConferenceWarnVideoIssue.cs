@@ -316,7 +316,7 @@ namespace Com.Dalsavik.Sdk.Services.Conference {
 				// alive stops its handle being released before the call returns.
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-					__args [0] = new JniArgumentValue ((exception == null) ? IntPtr.Zero : ((global::Java.Lang.Object) exception).Handle);
+					__args [0] = new JniArgumentValue ((exception == null) ? IntPtr.Zero : ((global::Java.Lang.Throwable) exception).Handle);
 					_members.InstanceMethods.InvokeVirtualVoidMethod ("onHardwareEncoderInitFailed.(Ljava/lang/Throwable;)V", this, __args);
 				} finally {
 					global::System.GC.KeepAlive (exception);

@@ -4,6 +4,7 @@ using Java.Interop;
 
 namespace Com.Dalsavik.Sdk.Services.Telemetry
 {
+	using System = global::System;
 	/// <summary>
 	/// Managed peer for a Java class; DoNotGenerateAcw means no Java callable wrapper is emitted,
 	/// so the Java type must already exist in the SDK.

@@ -4,6 +4,7 @@ using Java.Interop;
 
 namespace Com.Dalsavik.Sdk.Services.Telemetry
 {
+	using System = global::System;
 	/// <summary>
 	/// Wrapper for a Java enum; instances come only from Java, hence the internal constructor.
 	/// </summary>

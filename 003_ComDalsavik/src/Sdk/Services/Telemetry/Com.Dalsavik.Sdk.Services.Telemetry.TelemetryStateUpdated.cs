@@ -4,6 +4,7 @@ using Java.Interop;
 
 namespace Com.Dalsavik.Sdk.Services.Telemetry
 {
+	using System = global::System;
 	/// <summary>
 	/// Event object carrying a telemetry run state; the state lives in a Java field, so reads and
 	/// writes go through JNI each time.

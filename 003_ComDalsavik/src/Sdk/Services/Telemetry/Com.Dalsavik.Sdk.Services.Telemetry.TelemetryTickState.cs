@@ -4,6 +4,7 @@ using Java.Interop;
 
 namespace Com.Dalsavik.Sdk.Services.Telemetry
 {
+	using System = global::System;
 	/// <summary>
 	/// Wrapper for the Java enum of telemetry tick states; values are only obtained from Java.
 	/// </summary>

@@ -4,6 +4,7 @@ using Java.Interop;
 
 namespace Com.Dalsavik.Sdk.Services.Telemetry
 {
+	using System = global::System;
 	/// <summary>
 	/// Event object carrying a tick state, stored in a Java field and accessed through JNI on every
 	/// get and set.

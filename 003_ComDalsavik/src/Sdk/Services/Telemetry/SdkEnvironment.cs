@@ -1,6 +1,7 @@
 using System;
 using System.Text;
 using Android.Runtime;
+using Java.Interop;
 
 namespace Com.Dalsavik.Sdk.Services.Telemetry {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.dalsavik.sdk.services.telemetry']/class[@name='SdkEnvironment']"

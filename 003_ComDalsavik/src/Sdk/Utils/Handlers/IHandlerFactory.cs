@@ -2,6 +2,7 @@ using Android.Runtime;
 
 namespace Com.Dalsavik.Sdk.Utils.Handlers
 {
+	using Android = global::Android;
 	/// <summary>
 	/// MainThread copies the Java field's value "main". A C# const is compiled into each caller, so
 	/// it is not read from Java and must be kept equal to the Java field by hand.

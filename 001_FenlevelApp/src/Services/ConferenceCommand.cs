@@ -1,0 +1,7 @@
+namespace Fenlevel.App.Services;
+
+public enum ConferenceCommand
+{
+	START_PRIVATE_CALL,
+	STOP_PRIVATE_CALL
+}

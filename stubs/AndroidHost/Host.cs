@@ -1,0 +1,310 @@
+// The start: plays Android's part for the app (main thread, Essentials, application and activity lifecycle,
+// the window, alerts and prompts) and shows the current page and any popup as text.
+using System.Collections;
+using System.Collections.Concurrent;
+using System.Reflection;
+using Microsoft.Extensions.DependencyInjection;
+using Microsoft.Maui.Controls.Internals;
+using Microsoft.Maui.Dispatching;
+using Microsoft.Maui.Handlers;
+using Microsoft.Maui.LifecycleEvents;
+using Fenlevel.App;
+using Mopups.Services;
+
+namespace Fenlevel.AndroidHost;
+
+public static class Host
+{
+	public static MainLoop Main { get; private set; }
+	public static IServiceProvider Services { get; private set; }
+	public static Window Window { get; private set; }
+	public static Android.App.Activity Activity { get; private set; }
+
+	/// <summary>Network switched off (Connectivity reports no access).</summary>
+	public static bool Offline { get; set; }
+
+	/// <summary>Answers given ahead to the next alerts, prompts and action sheets, in order.</summary>
+	public static readonly ConcurrentQueue<string> Answers = new();
+
+	/// <summary>Every line shown besides the page (alerts, toasts, browser, sounds), in order.</summary>
+	public static readonly List<string> Shown = [];
+	public static event Action<string> LineShown;
+
+	static readonly List<Pending> _pending = [];
+	static readonly List<object> _actions = [];
+
+	record Pending(string Text, string[] Choices, TaskCompletionSource<string> Answer);
+
+	public static void Show(string line)
+	{
+		lock (Shown) Shown.Add(line);
+		LineShown?.Invoke(line);
+	}
+
+	/// <summary>Starts the app as Android would: the application, then its main activity, resumed.</summary>
+	public static async Task Start(string dataDir = null)
+	{
+		dataDir ??= Environment.GetEnvironmentVariable("FENLEVEL_DATA_DIR")
+			?? Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "fenlevel");
+		Directory.CreateDirectory(dataDir);
+		Environment.SetEnvironmentVariable("FENLEVEL_DATA_DIR", dataDir);
+
+		if (Main == null)
+		{
+			Main = new MainLoop();
+			DispatcherProvider.SetCurrent(Main);
+			typeof(MainThread).GetMethod("SetCustomImplementation", BindingFlags.Static | BindingFlags.NonPublic)
+				.Invoke(null, [(Func<bool>)(() => Main.IsMainThread), (Action<Action>)(a => Main.Dispatch(a))]);
+			Essentials.Install(dataDir, Show);
+		}
+
+		await Main.RunAsync(() =>
+		{
+			var application = new MainApplication(IntPtr.Zero, Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			application.OnCreate();
+			Services = application.Services;
+
+			var context = new MauiContext(new HostServices(Services));
+			Window = (Window)application.Application.CreateWindow(new ActivationState(context));
+			Window.Handler = Attach(new WindowHandler(), context);
+
+			Activity = new MainActivity();
+			Invoke("OnCreate", typeof(Android.App.Activity).GetMethod("OnCreate", BindingFlags.Instance | BindingFlags.NonPublic, [typeof(Android.OS.Bundle)]), [null]);
+			Lifecycle<AndroidLifecycle.OnCreate>("OnCreate", d => d(Activity, null));
+			Lifecycle<AndroidLifecycle.OnResume>("OnResume", d => d(Activity));
+
+			// The shell's handler starts the app's own navigation.
+			Window.Page.Handler = Attach(new PageHandler(), context);
+			return Task.CompletedTask;
+		});
+	}
+
+	/// <summary>The activity goes to the background and the app's process ends.</summary>
+	public static Task Stop() => Main.RunAsync(() =>
+	{
+		Lifecycle<AndroidLifecycle.OnPause>("OnPause", d => d(Activity));
+		Window.Page.Handler = null;
+		return Task.CompletedTask;
+	});
+
+	static void Invoke(string name, MethodInfo method, object[] args) => method?.Invoke(Activity, args);
+
+	static void Lifecycle<T>(string name, Action<T> invoke) where T : Delegate =>
+		Services.GetRequiredService<ILifecycleEventService>().InvokeEvents(name, invoke);
+
+	static T Attach<T>(T handler, IMauiContext context) where T : IElementHandler
+	{
+		handler.SetMauiContext(context);
+		return handler;
+	}
+
+	class WindowHandler() : ElementHandler<IWindow, object>(new PropertyMapper<IWindow, WindowHandler>())
+	{
+		protected override object CreatePlatformElement() => new();
+	}
+
+	class PageHandler() : ViewHandler<IView, object>(new PropertyMapper<IView, PageHandler>())
+	{
+		protected override object CreatePlatformView() => new();
+	}
+
+	/// <summary>The app's services, with the keyed services MAUI 10 asks for alerts, prompts and action sheets.</summary>
+	sealed class HostServices(IServiceProvider inner) : IKeyedServiceProvider
+	{
+		public object GetService(Type serviceType) => inner.GetService(serviceType);
+
+		public object GetKeyedService(Type serviceType, object serviceKey) => serviceKey switch
+		{
+			"Microsoft.Maui.Controls.DisplayAlert" => (Func<Page, AlertArguments, Task<bool>>)(async (page, a) =>
+				await Ask($"ALERT {a.Title}: {a.Message}", a.Cancel == null ? [a.Accept] : [a.Accept, a.Cancel]) == a.Accept),
+			"Microsoft.Maui.Controls.DisplayPrompt" => (Func<Page, PromptArguments, Task<string>>)(async (page, a) =>
+			{
+				var answer = await Ask($"PROMPT {a.Title}: {a.Message} (answer with the text, or {a.Cancel})", [a.Accept, a.Cancel]);
+				return answer == a.Cancel ? null : answer;
+			}),
+			"Microsoft.Maui.Controls.DisplayActionSheet" => (Func<Page, ActionSheetArguments, Task<string>>)(async (page, a) =>
+				await Ask($"CHOOSE {a.Title}", [.. a.Buttons, a.Cancel, a.Destruction])),
+			_ => (inner as IKeyedServiceProvider)?.GetKeyedService(serviceType, serviceKey),
+		};
+
+		public object GetRequiredKeyedService(Type serviceType, object serviceKey) =>
+			GetKeyedService(serviceType, serviceKey) ?? throw new InvalidOperationException($"no service {serviceType} {serviceKey}");
+	}
+
+	static Task<string> Ask(string text, string[] choices)
+	{
+		choices = choices.Where(c => c != null).ToArray();
+		var line = $"{text} [{string.Join(" | ", choices)}]";
+		Show(line);
+		if (Answers.TryDequeue(out var answer)) return Task.FromResult(answer);
+		var pending = new Pending(line, choices, new TaskCompletionSource<string>(TaskCreationOptions.RunContinuationsAsynchronously));
+		lock (_pending) _pending.Add(pending);
+		return pending.Answer.Task;
+	}
+
+	/// <summary>Answers the oldest open alert, prompt or action sheet.</summary>
+	public static bool Answer(string text)
+	{
+		Pending pending;
+		lock (_pending)
+		{
+			pending = _pending.FirstOrDefault();
+			if (pending == null) return false;
+			_pending.Remove(pending);
+		}
+		pending.Answer.SetResult(pending.Choices.FirstOrDefault(c => c.Equals(text, StringComparison.OrdinalIgnoreCase)) ?? text);
+		return true;
+	}
+
+	public static Page CurrentPage
+	{
+		get
+		{
+			if (MopupService.Instance.PopupStack.Count > 0) return MopupService.Instance.PopupStack[^1];
+			if (Window?.Page is not Shell shell) return Window?.Page;
+			if (shell.CurrentItem?.CurrentItem is { } section && section.Stack.Count > 1) return section.Stack[^1];
+			return ((IShellContentController)shell.CurrentItem?.CurrentItem?.CurrentItem)?.GetOrCreateContent();
+		}
+	}
+
+	/// <summary>The page (and the popups on it) as text; each tappable or typable element gets a number.</summary>
+	public static string Screen()
+	{
+		var text = new System.Text.StringBuilder();
+		_actions.Clear();
+		var shellPage = MopupService.Instance.PopupStack.Count > 0 ? null : CurrentPage;
+		var pages = MopupService.Instance.PopupStack.Count > 0
+			? new List<Page> { Below() }.Concat(MopupService.Instance.PopupStack).ToList()
+			: [shellPage];
+		foreach (var page in pages.Where(p => p != null))
+		{
+			((IPageController)page).SendAppearing();
+			text.AppendLine(page is Mopups.Pages.PopupPage ? $"== popup {page.GetType().Name} ==" : $"== {page.GetType().Name} {page.Title} ==");
+			Walk(page, text, 1);
+		}
+		lock (_pending) foreach (var p in _pending) text.AppendLine(p.Text);
+		return text.ToString();
+	}
+
+	static Page Below()
+	{
+		if (Window?.Page is not Shell shell) return Window?.Page;
+		if (shell.CurrentItem?.CurrentItem is { } section && section.Stack.Count > 1) return section.Stack[^1];
+		return ((IShellContentController)shell.CurrentItem?.CurrentItem?.CurrentItem)?.GetOrCreateContent();
+	}
+
+	static void Walk(Element element, System.Text.StringBuilder text, int depth)
+	{
+		if (element is VisualElement { IsVisible: false }) return;
+		var pad = new string(' ', depth * 2);
+		switch (element)
+		{
+			case Button b when !string.IsNullOrEmpty(b.Text) || b.ImageSource != null:
+				text.AppendLine($"{pad}[{Add(b)}] button {b.Text ?? b.AutomationId ?? b.ImageSource?.ToString()}{(b.IsEnabled ? "" : " (disabled)")}");
+				return;
+			case ImageButton ib:
+				text.AppendLine($"{pad}[{Add(ib)}] button {ib.AutomationId ?? ib.Source?.ToString()}");
+				return;
+			case Entry e:
+				text.AppendLine($"{pad}[{Add(e)}] entry {e.Placeholder}: {(e.IsPassword && !string.IsNullOrEmpty(e.Text) ? "****" : e.Text)}");
+				return;
+			case Editor ed:
+				text.AppendLine($"{pad}[{Add(ed)}] editor {ed.Placeholder}: {ed.Text}");
+				return;
+			case Switch sw:
+				text.AppendLine($"{pad}[{Add(sw)}] switch {(sw.IsToggled ? "on" : "off")}");
+				return;
+			case CheckBox cb:
+				text.AppendLine($"{pad}[{Add(cb)}] checkbox {(cb.IsChecked ? "on" : "off")}");
+				return;
+			case Label l when !string.IsNullOrWhiteSpace(l.Text) || l.FormattedText != null:
+				var tappable = l.GestureRecognizers.OfType<TapGestureRecognizer>().Any();
+				text.AppendLine($"{pad}{(tappable ? $"[{Add(l)}] link " : "")}{l.Text ?? string.Concat(l.FormattedText.Spans.Select(s => s.Text))}");
+				return;
+			case ItemsView items:
+				var i = 0;
+				foreach (var item in items.ItemsSource ?? Array.Empty<object>())
+				{
+					text.AppendLine($"{pad}[{Add((items, item))}] item {i++}");
+					if (Template(items.ItemTemplate, item, items) is Element row) Walk(row, text, depth + 1);
+				}
+				return;
+		}
+		if (element is View v && v.GestureRecognizers.OfType<TapGestureRecognizer>().Any())
+			text.AppendLine($"{pad}[{Add(v)}] tap area");
+		foreach (var child in ((IVisualTreeElement)element).GetVisualChildren().OfType<Element>())
+			Walk(child, text, depth + 1);
+	}
+
+	static object Template(DataTemplate template, object item, BindableObject container)
+	{
+		if (template is DataTemplateSelector selector) template = selector.SelectTemplate(item, container);
+		if (template?.CreateContent() is not View view) return null;
+		view.BindingContext = item;
+		view.Parent = container as Element;
+		return view;
+	}
+
+	static int Add(object action)
+	{
+		_actions.Add(action);
+		return _actions.Count;
+	}
+
+	/// <summary>Finds a numbered element of the last screen, or the first whose text or placeholder matches.</summary>
+	static object Find(string target)
+	{
+		if (_actions.Count == 0) Screen();
+		if (int.TryParse(target, out var n) && n >= 1 && n <= _actions.Count) return _actions[n - 1];
+		return _actions.FirstOrDefault(a => a switch
+		{
+			Button b => string.Equals(b.Text?.Trim(), target, StringComparison.OrdinalIgnoreCase),
+			ImageButton ib => ib.AutomationId == target,
+			Entry e => string.Equals(e.Placeholder?.Trim(), target, StringComparison.OrdinalIgnoreCase),
+			Label l => string.Equals(l.Text?.Trim(), target, StringComparison.OrdinalIgnoreCase),
+			_ => false,
+		}) ?? throw new InvalidOperationException($"nothing on the screen named '{target}'");
+	}
+
+	public static Task Tap(string target) => Main.RunAsync(() =>
+	{
+		Screen();
+		switch (Find(target))
+		{
+			case Button b: ((IButtonController)b).SendClicked(); break;
+			case ImageButton ib: ((IButtonController)ib).SendClicked(); break;
+			case Switch sw: sw.IsToggled = !sw.IsToggled; break;
+			case CheckBox cb: cb.IsChecked = !cb.IsChecked; break;
+			case (ItemsView items, object item):
+				if (items is SelectableItemsView selectable) selectable.SelectedItem = item;
+				break;
+			case View v:
+				foreach (var tap in v.GestureRecognizers.OfType<TapGestureRecognizer>())
+					typeof(TapGestureRecognizer).GetMethod("SendTapped", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)
+						.Invoke(tap, [v, null]);
+				break;
+		}
+		_actions.Clear();
+		return Task.CompletedTask;
+	});
+
+	public static Task Type(string target, string text) => Main.RunAsync(() =>
+	{
+		Screen();
+		switch (Find(target))
+		{
+			case InputView input: input.Text = text; break;
+			default: throw new InvalidOperationException($"'{target}' takes no text");
+		}
+		_actions.Clear();
+		return Task.CompletedTask;
+	});
+
+	public static Task Back() => Main.RunAsync(async () =>
+	{
+		if (MopupService.Instance.PopupStack.Count > 0) await MopupService.Instance.PopAsync();
+		else await Shell.Current.GoToAsync("..");
+	});
+
+	public static T Get<T>() => Services.GetRequiredService<T>();
+}

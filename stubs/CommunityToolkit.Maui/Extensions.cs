@@ -1,0 +1,9 @@
+// Stand-in for the toolkit's collection extensions.
+using System.Collections.ObjectModel;
+
+namespace CommunityToolkit.Maui.Core.Extensions;
+
+public static class ObservableCollectionExtensions
+{
+    public static ObservableCollection<T> ToObservableCollection<T>(this IEnumerable<T> source) => new(source);
+}

@@ -1,0 +1,67 @@
+// Stand-in for the Mopups package's MopupService: a real stack of popups shown over the current
+// page. The host reads PopupStack (top = last) to show them.
+using Microsoft.Maui.Platform;
+using Mopups.Interfaces;
+using Mopups.Pages;
+
+namespace Mopups.Services;
+
+public class MopupService : IPopupNavigation
+{
+    public static IPopupNavigation Instance { get; } = new MopupService();
+
+    readonly List<PopupPage> stack = new();
+
+    public IReadOnlyList<PopupPage> PopupStack
+    {
+        get { lock (stack) return stack.ToArray(); }
+    }
+
+    public Task PushAsync(PopupPage page, bool animate = true)
+    {
+        lock (stack)
+        {
+            if (stack.Contains(page))
+                throw new InvalidOperationException("The popup is already on the stack.");
+            stack.Add(page);
+        }
+        // Shown over the window's page: where that page has a handler, the popup gets one from the
+        // same context (its services and handlers), as a page shown on the platform does.
+        var context = Application.Current?.Windows.FirstOrDefault()?.Page?.Handler?.MauiContext;
+        if (page.Handler == null && context != null)
+            page.ToHandler(context);
+        return Task.CompletedTask;
+    }
+
+    public Task PopAsync(bool animate = true)
+    {
+        lock (stack)
+        {
+            if (stack.Count == 0)
+                throw new InvalidOperationException("No popup to pop.");
+            stack.RemoveAt(stack.Count - 1);
+        }
+        return Task.CompletedTask;
+    }
+
+    public Task PopAllAsync(bool animate = true)
+    {
+        lock (stack)
+        {
+            if (stack.Count == 0)
+                throw new InvalidOperationException("No popup to pop.");
+            stack.Clear();
+        }
+        return Task.CompletedTask;
+    }
+
+    public Task RemovePageAsync(PopupPage page, bool animate = true)
+    {
+        lock (stack)
+        {
+            if (!stack.Remove(page))
+                throw new InvalidOperationException("The popup is not on the stack.");
+        }
+        return Task.CompletedTask;
+    }
+}
