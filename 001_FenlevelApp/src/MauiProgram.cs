@@ -3,7 +3,6 @@ using CommunityToolkit.Maui;
 using Fenlevel.App.DependancyInjection;
 using Fenlevel.App.Services.Fentetia;
 using Microsoft.Extensions.Configuration;
-using Microsoft.Extensions.Logging;
 
 namespace Fenlevel.App;
 
@@ -24,10 +23,6 @@ public static class MauiProgram
 		builder.Configuration.AddEnvironmentVariables();
 
 		builder.Services.AddSingleton<AppShell>();
-
-#if DEBUG
-		builder.Logging.AddDebug();
-#endif
 
 		return builder.Build();
 	}

@@ -56,10 +56,12 @@ public static class Host
 			typeof(MainThread).GetMethod("SetCustomImplementation", BindingFlags.Static | BindingFlags.NonPublic)
 				.Invoke(null, [(Func<bool>)(() => Main.IsMainThread), (Action<Action>)(a => Main.Dispatch(a))]);
 			Essentials.Install(dataDir, Show);
+			DependencyService.RegisterSingleton<IFontNamedSizeService>(new AndroidFontSizes());
 		}
 
 		await Main.RunAsync(() =>
 		{
+			Android.OS.Looper.PrepareMainLooper();
 			var application = new MainApplication(IntPtr.Zero, Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			application.OnCreate();
 			Services = application.Services;
@@ -69,8 +71,9 @@ public static class Host
 			Window.Handler = Attach(new WindowHandler(), context);
 
 			Activity = new MainActivity();
-			Invoke("OnCreate", typeof(Android.App.Activity).GetMethod("OnCreate", BindingFlags.Instance | BindingFlags.NonPublic, [typeof(Android.OS.Bundle)]), [null]);
+			Activity.PerformCreate(null);
 			Lifecycle<AndroidLifecycle.OnCreate>("OnCreate", d => d(Activity, null));
+			Activity.PerformResume();
 			Lifecycle<AndroidLifecycle.OnResume>("OnResume", d => d(Activity));
 
 			// The shell's handler starts the app's own navigation.
@@ -82,12 +85,11 @@ public static class Host
 	/// <summary>The activity goes to the background and the app's process ends.</summary>
 	public static Task Stop() => Main.RunAsync(() =>
 	{
+		Activity.PerformPause();
 		Lifecycle<AndroidLifecycle.OnPause>("OnPause", d => d(Activity));
 		Window.Page.Handler = null;
 		return Task.CompletedTask;
 	});
-
-	static void Invoke(string name, MethodInfo method, object[] args) => method?.Invoke(Activity, args);
 
 	static void Lifecycle<T>(string name, Action<T> invoke) where T : Delegate =>
 		Services.GetRequiredService<ILifecycleEventService>().InvokeEvents(name, invoke);
@@ -96,6 +98,17 @@ public static class Host
 	{
 		handler.SetMauiContext(context);
 		return handler;
+	}
+
+	/// <summary>Android's named font sizes, in sp.</summary>
+	class AndroidFontSizes : IFontNamedSizeService
+	{
+		public double GetNamedSize(NamedSize size, Type targetElementType, bool useOldSizes) => size switch
+		{
+			NamedSize.Micro => 10, NamedSize.Small => 14, NamedSize.Medium => 17, NamedSize.Large => 22,
+			NamedSize.Header => 96, NamedSize.Title => 24, NamedSize.Subtitle => 16, NamedSize.Caption => 12,
+			_ => 14,
+		};
 	}
 
 	class WindowHandler() : ElementHandler<IWindow, object>(new PropertyMapper<IWindow, WindowHandler>())

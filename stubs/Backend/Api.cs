@@ -1,5 +1,7 @@
 // Stand-in for the app's REST API: the routes the app's API client calls, for the user named by
 // the Bearer access token the sign-in service issued.
+namespace Backend;
+
 public static class Api
 {
     public static void MapApi(this WebApplication app)

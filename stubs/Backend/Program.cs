@@ -1,5 +1,7 @@
 // Stand-in for the app's backend server: one in-memory process on 127.0.0.1 serving the REST API
 // (Api.cs) and the sign-in service's endpoints (Cognito*.cs).
+using Backend;
+
 public partial class Program
 {
     public static void Main(string[] args) => Build(args).Run();

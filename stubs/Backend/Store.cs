@@ -2,6 +2,8 @@
 // memory with the rules the REST API applies.
 using System.Text.Json.Serialization;
 
+namespace Backend;
+
 [JsonConverter(typeof(JsonStringEnumConverter))]
 public enum GroupStatus { NotInvited, Invited, Passive, Member, Admin }
 

@@ -1,5 +1,5 @@
-// Stand-in for the toolkit's toast alert: a shown toast is written to Console.Out as
-// "[toast] <text>" for the host to show.
+// Stand-in for the toolkit's toast alert: a shown toast goes to the Shown event's subscriber (the
+// host), or with none to Console.Out as "[toast] <text>".
 using CommunityToolkit.Maui.Core;
 
 namespace CommunityToolkit.Maui.Core
@@ -27,13 +27,20 @@ namespace CommunityToolkit.Maui.Alerts
         public ToastDuration Duration { get; init; } = ToastDuration.Short;
         public double TextSize { get; init; } = 14;
 
+        /// <summary>Raised with the text of each toast shown.</summary>
+        public static event Action<string> Shown;
+
         public static IToast Make(string message, ToastDuration duration = ToastDuration.Short, double textSize = 14)
             => new Toast { Text = message, Duration = duration, TextSize = textSize };
 
         public Task Show(CancellationToken token = default)
         {
             token.ThrowIfCancellationRequested();
-            Console.Out.WriteLine("[toast] " + Text);
+            var shown = Shown;
+            if (shown != null)
+                shown(Text);
+            else
+                Console.Out.WriteLine("[toast] " + Text);
             return Task.CompletedTask;
         }
     }

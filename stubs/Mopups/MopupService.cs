@@ -1,6 +1,5 @@
 // Stand-in for the Mopups package's MopupService: a real stack of popups shown over the current
 // page. The host reads PopupStack (top = last) to show them.
-using Microsoft.Maui.Platform;
 using Mopups.Interfaces;
 using Mopups.Pages;
 
@@ -25,11 +24,15 @@ public class MopupService : IPopupNavigation
                 throw new InvalidOperationException("The popup is already on the stack.");
             stack.Add(page);
         }
-        // Shown over the window's page: where that page has a handler, the popup gets one from the
-        // same context (its services and handlers), as a page shown on the platform does.
-        var context = Application.Current?.Windows.FirstOrDefault()?.Page?.Handler?.MauiContext;
-        if (page.Handler == null && context != null)
-            page.ToHandler(context);
+        // Shown over the window's page: the popup is attached the way that page is, with a handler
+        // of the same kind in the same context (so Handler.MauiContext.Services works in popups).
+        var below = Application.Current?.Windows.FirstOrDefault()?.Page?.Handler;
+        if (page.Handler == null && below?.MauiContext != null)
+        {
+            var handler = (IViewHandler)Activator.CreateInstance(below.GetType(), nonPublic: true);
+            handler.SetMauiContext(below.MauiContext);
+            page.Handler = handler;
+        }
         return Task.CompletedTask;
     }
 

@@ -1,3 +1,4 @@
+using Xunit;
 using IO.Flic.Flic2libandroid;
 
 namespace Fenlevel.Tests;

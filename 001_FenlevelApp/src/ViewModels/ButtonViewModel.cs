@@ -34,7 +34,7 @@ public partial class ButtonViewModel
 
         // Every status except ConnectedReady, including transitional ones, shows as inactive in
         // red.
-        if (buttonStatus == ButtonStatus.ConnectedReady)
+        if (buttonStatus == Services.Flic2.ButtonStatus.ConnectedReady)
         {
             ButtonStatus = "Active/Working...";
             IsConnected = true;

@@ -40,7 +40,7 @@ namespace Fenlevel.App.Views
 				swipeView.SetValue(SwipeView.RightItemsProperty, swipeItems);
 
 				var grid = new Grid();
-				grid.SetValue(Layout.PaddingProperty, new Thickness(10, 5));
+				grid.SetValue(Microsoft.Maui.Controls.Layout.PaddingProperty, new Thickness(10, 5));
 				grid.SetValue(View.MarginProperty, new Thickness(0));
 				grid.SetValue(VisualElement.BackgroundColorProperty, Resource("BackgroundGray"));
 				// Columns are status icon (40), crown (40), details (the remaining width) and a

@@ -1,6 +1,7 @@
 using Fenlevel.App.ViewModels;
 using Microsoft.Maui.Controls;
 using System.Collections.ObjectModel;
+using Contact = Fenlevel.App.ViewModels.Contact;
 
 namespace Fenlevel.App.Views;
 

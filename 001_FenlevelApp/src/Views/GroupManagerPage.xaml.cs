@@ -2,6 +2,7 @@ using System.Diagnostics;
 using CommunityToolkit.Maui.Alerts;
 using CommunityToolkit.Maui.Core;
 using Fenlevel.App.ViewModels;
+using Switch = Microsoft.Maui.Controls.Switch;
 
 namespace Fenlevel.App.Views;
 

@@ -60,7 +60,7 @@ namespace Com.Dalsavik.Audio {
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.dalsavik.audio']/class[@name='BuildConfig']/constructor[@name='BuildConfig' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public BuildConfig () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe BuildConfig () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// Skips creation when a subclass peer already set a handle.
 			if (Handle != IntPtr.Zero)

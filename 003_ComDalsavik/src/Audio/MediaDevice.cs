@@ -47,7 +47,7 @@ namespace Com.Dalsavik.Audio {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.dalsavik.audio']/class[@name='MediaDevice']/method[@name='useProximitySensor' and count(parameter)=0]"
 		[Register ("useProximitySensor", "()Z", "")]
-		public bool UseProximitySensor ()
+		public unsafe bool UseProximitySensor ()
 		{
 			// Abstract dispatch lets each constant supply its own answer, so the result may differ
 			// per route.

@@ -54,7 +54,7 @@ namespace Com.Dalsavik.Sdk.Events {
 
         // Metadata.xml XPath constructor reference: path="/api/package[@name='com.dalsavik.sdk.events']/class[@name='BaseEvent']/constructor[@name='BaseEvent' and count(parameter)=0]"
         [global::Android.Runtime.Register(".ctor", "()V", "")]
-        public BaseEvent() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer) {
+        public unsafe BaseEvent() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer) {
             // A subclass wrapper may already own a Java object; skipping avoids making a second
             // one.
             if(((global::Java.Lang.Object)this).Handle != IntPtr.Zero)

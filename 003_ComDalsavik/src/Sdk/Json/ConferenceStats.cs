@@ -49,7 +49,7 @@ namespace Com.Dalsavik.Sdk.Json {
 		protected ConferenceStats (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		// Metadata.xml XPath class reference: path="/api/package[@name='com.dalsavik.sdk.json']/class[@name='ConferenceStats']/method[@name='getConference_id' and count(parameter)=0]"
-		public virtual string? Conference_id {
+		public virtual unsafe string? Conference_id {
 			[Register ("getConference_id", "()Ljava/lang/String;", "GetGetConference_idHandler")]
 			get {
 				const string __id = "getConference_id.()Ljava/lang/String;";
@@ -63,7 +63,7 @@ namespace Com.Dalsavik.Sdk.Json {
 				return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			} }
 		// Metadata.xml XPath class reference: path="/api/package[@name='com.dalsavik.sdk.json']/class[@name='ConferenceStats']/method[@name='getParticipantStats' and count(parameter)=0]"
-		public virtual global::System.Collections.Generic.IDictionary<string, global::System.Collections.Generic.IDictionary<string, global::Com.Dalsavik.Sdk.Json.ConferenceStats.Infos>?>? ParticipantStats {
+		public virtual unsafe global::System.Collections.Generic.IDictionary<string, global::System.Collections.Generic.IDictionary<string, global::Com.Dalsavik.Sdk.Json.ConferenceStats.Infos>?>? ParticipantStats {
 			[Register ("getParticipantStats", "()Ljava/util/Map;", "GetGetParticipantStatsHandler")]
 			get {
 				const string __id = "getParticipantStats.()Ljava/util/Map;";
@@ -73,7 +73,7 @@ namespace Com.Dalsavik.Sdk.Json {
 				return global::Android.Runtime.JavaDictionary<string, global::System.Collections.Generic.IDictionary<string, global::Com.Dalsavik.Sdk.Json.ConferenceStats.Infos>?>.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} }
 		// Metadata.xml XPath class reference: path="/api/package[@name='com.dalsavik.sdk.json']/class[@name='ConferenceStats']/method[@name='getType' and count(parameter)=0]"
-		public override string? Type {
+		public override unsafe string? Type {
 			[Register ("getType", "()Ljava/lang/String;", "GetGetTypeHandler")]
 			get {
 				const string __id = "getType.()Ljava/lang/String;";

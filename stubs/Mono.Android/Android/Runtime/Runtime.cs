@@ -95,6 +95,9 @@ namespace Android.Runtime
 				return null;
 			if (instance is TResult r)
 				return r;
+			var name = JavaBridge.ClassNameOf (typeof (TResult));
+			if (!typeof (TResult).IsInterface && name != "java/lang/Object" && !JavaBridge.ClassNamesOf (instance.Handle).Contains (name))
+				throw new InvalidCastException ($"Unable to convert instance of type '{JNIEnv.GetClassNameFromInstance (instance.Handle)}' to type '{name.Replace ('/', '.')}'.");
 			return (TResult) JavaBridge.GetObject (instance.Handle, typeof (TResult));
 		}
 	}

@@ -524,7 +524,7 @@ namespace Java.Interop
 				case "hashCode" when args.Length == 0: return target.GetHashCode ();
 				case "equals" when args.Length == 1: return Equals (target, args [0]);
 				}
-				throw Missing (cls, name, sig, t);
+				throw Missing (cls ?? JavaClassNames (t).FirstOrDefault (), name, sig, t);
 			}
 			return Invoke (m, target, args);
 		}

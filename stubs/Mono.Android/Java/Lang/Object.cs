@@ -68,8 +68,6 @@ namespace Java.Lang
 			return j == null || ReferenceEquals (j, this) ? base.ToString () : j.ToString ();
 		}
 
-		public virtual Java.Lang.Object JavaCast<T> () => this;
-
 		public static implicit operator Object (string value) => value == null ? null : new String (value);
 		public static implicit operator Object (int value) => new Integer (value);
 		public static implicit operator Object (long value) => new Long (value);

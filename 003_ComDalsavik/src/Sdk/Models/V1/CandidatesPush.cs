@@ -84,7 +84,7 @@ namespace Com.Dalsavik.Sdk.Models.V1 {
 		static readonly JniPeerMembers _members =             new XAPeerMembers ("com/dalsavik/sdk/models/v1/CandidatesPush", typeof (CandidatesPush));
 
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public CandidatesPush () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe CandidatesPush () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A handle that is already set means a Java object backs this instance, so creating
 			// another would leave one unbound.
@@ -221,7 +221,7 @@ namespace Com.Dalsavik.Sdk.Models.V1 {
 			static readonly JniPeerMembers _members =             new XAPeerMembers ("com/dalsavik/sdk/models/v1/CandidatesPush$SdpCandidateRest", typeof (global::Com.Dalsavik.Sdk.Models.V1.CandidatesPush.SdpCandidateRest));
 
 			[global::Android.Runtime.Register (".ctor", "()V", "")]
-			public SdpCandidateRest () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			public unsafe SdpCandidateRest () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
 				if (Handle != IntPtr.Zero)
 					return;

@@ -74,7 +74,7 @@ namespace Com.Dalsavik.Sdk.Services.Conference.Information
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.dalsavik.sdk.services.conference.information']/class[@name='VideoForwarding']/constructor[@name='VideoForwarding' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public VideoForwarding () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe VideoForwarding () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A non-zero Handle means the peer was already created, for example when the Java side
 			// activated this object. Creating a second Java instance would orphan the first.

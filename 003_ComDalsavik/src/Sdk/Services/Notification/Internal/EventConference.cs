@@ -81,7 +81,7 @@ namespace Com.Dalsavik.Sdk.Services.Notification.Internal
 		/// Creates a new Java instance via its no-argument constructor.
 		/// </summary>
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public EventConference () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe EventConference () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A non-zero handle means a Java-side instance already exists for this object, so a
 			// second one must not be made.

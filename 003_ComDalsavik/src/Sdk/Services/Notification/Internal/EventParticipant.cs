@@ -128,7 +128,7 @@ namespace Com.Dalsavik.Sdk.Services.Notification.Internal {
 		/// second Java object when a handle was already set.
 		/// </summary>
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public EventParticipant () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe EventParticipant () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)
 				return;

@@ -114,7 +114,7 @@ public class WebSocketConferenceActiveParticipants : global::Com.Dalsavik.Sdk.Js
 	/// handle.
 	/// </summary>
 	[global::Android.Runtime.Register (".ctor", "()V", "")]
-	public WebSocketConferenceActiveParticipants () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+	public unsafe WebSocketConferenceActiveParticipants () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 	{
 		if (Handle != IntPtr.Zero)
 			return;

@@ -1,0 +1,162 @@
+using System.Text.RegularExpressions;
+using Fenlevel.AndroidHost;
+using Fenlevel.App.Services;
+using Fenlevel.App.Services.Authentication;
+using Microsoft.Maui.Storage;
+using Mopups.Services;
+using Xunit;
+
+namespace Fenlevel.Tests;
+
+/// <summary>Sign-up, sign-in, forgotten password and the start's routing, through the app's pages.</summary>
+[Collection("App")]
+public class AuthTests(AppFixture app) : IAsyncLifetime
+{
+	const string Password = "Secret1!";
+
+	[Fact]
+	public async Task A_new_user_signs_up_confirms_with_the_code_and_signs_in_to_the_dashboard()
+	{
+		var email = NewEmail();
+		await Host.Tap("JOIN TODAY!");
+		await FillSignup(email, "Ann", "Lee", Password, Password);
+		await Host.Tap("SIGN UP");
+		await app.WaitFor("Enter security code from email");
+		await Host.Type("Security Code", app.Pool.LastCode(email));
+		await Host.Tap("Verify");
+		await app.WaitFor("== SignInPage");
+
+		await SignIn(email, Password);
+
+		await app.WaitFor("== MainPage");
+		Assert.True(app.Pool.TryGetUserByAccessToken(app.Get<IAuthenticationService>().ValidAccessToken, out var account));
+		Assert.Equal(("Ann", "Lee"), (account.GivenName, account.FamilyName));
+	}
+
+	[Fact]
+	public async Task A_restart_keeps_the_user_signed_in_and_refreshes_an_expired_token()
+	{
+		var email = NewUser();
+		Assert.True(await app.Get<IAuthenticationService>().LoginByEmailAndPasswordAsync(email, Password));
+		var expired = await SecureStorage.Default.GetAsync("AccessToken");
+		await SecureStorage.Default.SetAsync("ExpiresIn", DateTime.UtcNow.AddMinutes(-1).ToString());
+
+		await Host.Stop();
+		await Host.Start(app.DataDir);
+
+		var screen = await Until(s => s.Contains("== MainPage") || s.Contains("ScanningButtonsPopup"));
+		Assert.DoesNotContain("LoginSignupPage", screen);
+		var renewed = app.Get<IAuthenticationService>().ValidAccessToken;
+		Assert.NotEqual(expired, renewed);
+		Assert.True(app.Pool.TryGetUserByAccessToken(renewed, out _));
+	}
+
+	[Fact]
+	public async Task A_forgotten_password_is_reset_with_the_mailed_code_and_then_signs_in()
+	{
+		var email = NewUser();
+		await Host.Tap("SIGN IN");
+		await Host.Type("user@mail.example", email);
+		await Host.Tap("Forgotten password");
+		await app.WaitFor("Enter email code");
+		await Host.Type("Enter code from email", app.Pool.LastCode(email));
+		await Host.Type("Enter new password", "Changed2#");
+		await Alert("SUBMIT", "Your password was successfully updated!");
+
+		await SignIn(email, "Changed2#");
+
+		await app.WaitFor("== MainPage");
+	}
+
+	[Fact]
+	public async Task Empty_fields_mismatched_passwords_a_wrong_code_and_a_wrong_password_each_get_an_alert()
+	{
+		var email = NewEmail();
+		await Host.Tap("JOIN TODAY!");
+		await FillSignup("", "", "", "", "");
+		await Alert("SIGN UP", "Please enter all fields!");
+		await FillSignup(email, "Ann", "Lee", Password, "Other1!x");
+		await Alert("SIGN UP", "Passwords don't match!");
+		await FillSignup(email, "Ann", "Lee", Password, Password);
+		await Host.Tap("SIGN UP");
+		await app.WaitFor("Enter security code from email");
+		await Host.Type("Security Code", app.Pool.LastCode(email) == "000000" ? "111111" : "000000");
+		await Alert("Verify", "Sign up Failed!");
+
+		await Host.Main.RunAsync(() => app.Get<INavigationService>().NavigateToAsync("//LoginSignupPage"));
+		await Host.Tap("SIGN IN");
+		await SignIn(NewUser(), "Wrong1!x", "Login failed!");
+	}
+
+	public Task InitializeAsync() => SignedOutAt("//LoginSignupPage");
+
+	public Task DisposeAsync() => SignedOutAt("//LoginSignupPage");
+
+	async Task SignedOutAt(string route)
+	{
+		SecureStorage.Default.RemoveAll();
+		await app.Get<IAuthenticationService>().LoadAuthDetails();
+		await Host.Main.RunAsync(async () =>
+		{
+			await MopupService.Instance.PopAllAsync(false);
+			await app.Get<INavigationService>().NavigateToAsync(route);
+		});
+		await app.WaitFor("== LoginSignupPage");
+	}
+
+	static string NewEmail() => $"user{Guid.NewGuid():N}@mail.example";
+
+	string NewUser()
+	{
+		var email = NewEmail();
+		app.Pool.SignUp(email, Password, "Bo", "Ek");
+		app.Pool.ConfirmSignUp(email, app.Pool.LastCode(email));
+		return email;
+	}
+
+	static async Task FillSignup(string email, string first, string last, string password, string repeat)
+	{
+		await Host.Type("john@mail.example", email);
+		await Host.Type("John", first);
+		await Host.Type("Doe", last);
+		await TypeNth("Enter password", 0, password);
+		await TypeNth("Enter password", 1, repeat);
+	}
+
+	async Task SignIn(string email, string password, string alert = null)
+	{
+		await app.WaitFor("== SignInPage");
+		await Host.Type("user@mail.example", email);
+		await Host.Type("Enter password", password);
+		if (alert == null) await Host.Tap("SIGN IN");
+		else await Alert("SIGN IN", alert);
+	}
+
+	/// <summary>Taps the button and waits for the alert it brings, answering it with OK.</summary>
+	async Task Alert(string button, string text)
+	{
+		var seen = Host.Shown.Count;
+		Host.Answers.Enqueue("OK");
+		await Host.Tap(button);
+		await Until(_ => Host.Shown.Skip(seen).Any(l => l.StartsWith("ALERT") && l.Contains(text)));
+	}
+
+	/// <summary>Types into the nth entry with this placeholder (the sign-up page has two "Enter password").</summary>
+	static async Task TypeNth(string placeholder, int nth, string text)
+	{
+		var screen = await Host.Main.RunAsync(() => Task.FromResult(Host.Screen()));
+		await Host.Type(Regex.Matches(screen, $@"\[(\d+)\] entry {Regex.Escape(placeholder)}:")[nth].Groups[1].Value, text);
+	}
+
+	static async Task<string> Until(Func<string, bool> done)
+	{
+		var screen = "";
+		for (var i = 0; i < 100; i++)
+		{
+			screen = await Host.Main.RunAsync(() => Task.FromResult(Host.Screen()));
+			if (done(screen)) return screen;
+			await Task.Delay(100);
+		}
+		throw new Xunit.Sdk.XunitException($"not reached; the screen:\n{screen}\nshown:\n{string.Join("\n", Host.Shown)}");
+	}
+}
