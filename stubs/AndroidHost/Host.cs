@@ -57,6 +57,7 @@ public static class Host
 				.Invoke(null, [(Func<bool>)(() => Main.IsMainThread), (Action<Action>)(a => Main.Dispatch(a))]);
 			Essentials.Install(dataDir, Show);
 			DependencyService.RegisterSingleton<IFontNamedSizeService>(new AndroidFontSizes());
+			CommunityToolkit.Maui.Alerts.Toast.Shown += text => Show($"[toast] {text}");
 		}
 
 		await Main.RunAsync(() =>
@@ -192,6 +193,7 @@ public static class Host
 		foreach (var page in pages.Where(p => p != null))
 		{
 			((IPageController)page).SendAppearing();
+			Load(page);
 			text.AppendLine(page is Mopups.Pages.PopupPage ? $"== popup {page.GetType().Name} ==" : $"== {page.GetType().Name} {page.Title} ==");
 			Walk(page, text, 1);
 		}
@@ -205,6 +207,23 @@ public static class Host
 		if (shell.CurrentItem?.CurrentItem is { } section && section.Stack.Count > 1) return section.Stack[^1];
 		return ((IShellContentController)shell.CurrentItem?.CurrentItem?.CurrentItem)?.GetOrCreateContent();
 	}
+
+	static readonly MethodInfo SendLoaded = typeof(VisualElement).GetMethod("SendLoaded", BindingFlags.Instance | BindingFlags.NonPublic, System.Type.EmptyTypes);
+
+	/// <summary>Gives each element on the page a platform stand-in and tells it that it is loaded, as Android's views would.</summary>
+	static void Load(Element element)
+	{
+		if (element is VisualElement visual)
+		{
+			if (visual.Handler == null) visual.Handler = Attach(new PageHandler(), Window.Handler.MauiContext);
+			if (!visual.IsLoadedFired()) SendLoaded.Invoke(visual, null);
+		}
+		foreach (var child in ((IVisualTreeElement)element).GetVisualChildren().OfType<Element>())
+			Load(child);
+	}
+
+	static bool IsLoadedFired(this VisualElement visual) => (bool)typeof(VisualElement)
+		.GetProperty("IsLoadedFired", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(visual);
 
 	static void Walk(Element element, System.Text.StringBuilder text, int depth)
 	{

@@ -98,7 +98,7 @@ public class AuthTests(AppFixture app) : IAsyncLifetime
 		await app.Get<IAuthenticationService>().LoadAuthDetails();
 		await Host.Main.RunAsync(async () =>
 		{
-			await MopupService.Instance.PopAllAsync(false);
+			if (MopupService.Instance.PopupStack.Count > 0) await MopupService.Instance.PopAllAsync(false);
 			await app.Get<INavigationService>().NavigateToAsync(route);
 		});
 		await app.WaitFor("== LoginSignupPage");

@@ -103,6 +103,23 @@ public class GroupsTests(AppFixture app)
 	}
 
 	[Fact]
+	public async Task Without_connectivity_the_admin_gets_the_apps_toast_and_nothing_changes()
+	{
+		await SignIn("Ida");
+		var details = await Details(await app.Get<IApiClient>().CreateGroup(new GroupWrite { Name = "Ida's" }));
+
+		var toasts = new List<string>();
+		Action<string> seen = toasts.Add;
+		CommunityToolkit.Maui.Alerts.Toast.Shown += seen;
+		Host.Offline = true;
+		try { await Run(() => details.MemberAdminCommand.ExecuteAsync(details.Members[0])); }
+		finally { Host.Offline = false; CommunityToolkit.Maui.Alerts.Toast.Shown -= seen; }
+
+		Assert.Contains("Please check your internet connectivity.", toasts);
+		Assert.True(Assert.Single(await app.Get<IApiClient>().GetGroupMembers(details.Group.Id)).GroupStatus == MemberGroupStatus.Admin);
+	}
+
+	[Fact]
 	public async Task The_profile_shows_and_updates_the_user_and_deleting_the_account_signs_out()
 	{
 		var email = await SignIn("Hal");

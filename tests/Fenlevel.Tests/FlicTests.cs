@@ -1,0 +1,168 @@
+using Fenlevel.AndroidHost;
+using Fenlevel.App.Services;
+using Fenlevel.App.Services.Authentication;
+using Fenlevel.App.Services.Flic2;
+using Fenlevel.App.ViewModels;
+using Flic2Java;
+using Microsoft.Maui.Storage;
+using Mopups.Services;
+
+namespace Fenlevel.Tests;
+
+/// <summary>Flic buttons through the app's service, the binding and the Java-side device: pairing, the manager, presses.</summary>
+[Collection("App")]
+public class FlicTests(AppFixture app) : IAsyncLifetime
+{
+	static IFLICService Flic => Host.Get<IFLICService>();
+
+	[Fact]
+	public async Task At_the_start_with_no_button_holding_a_new_one_pairs_it_in_the_scanning_popup_and_the_app_moves_on()
+	{
+		await SignIn();
+		await Restart();
+		await app.WaitFor("Please hold down the Fenlevel button...");
+
+		Flic2Device.HoldNewButton();
+
+		await app.WaitFor("== MainPage");
+		Assert.Equal(ButtonStatus.ConnectedReady, Assert.Single(Flic.GeneralButtons).Status);
+	}
+
+	[Fact]
+	public async Task After_a_restart_the_known_button_reconnects_and_the_app_moves_on()
+	{
+		var uuid = await Pair();
+		await SignIn();
+		Device(uuid).DisconnectOrAbortPendingConnection();
+		await Restart();
+
+		await app.WaitFor("== MainPage");
+		Assert.Equal(ButtonStatus.ConnectedReady, Assert.Single(Flic.GeneralButtons, b => b.Uuid == uuid).Status);
+	}
+
+	[Fact]
+	public async Task The_button_manager_lists_its_buttons_pairs_another_and_connects_and_forgets_them()
+	{
+		var first = await Pair();
+		var vm = Host.Get<FlicManagerViewModel>();
+		await Run(() => Host.Get<INavigationService>().NavigateToAsync("FlicManagerPage"));
+		await app.WaitFor($"Id: {first[..4]}");
+		await app.WaitFor("Active/Working...");
+
+		await Host.Tap("Add/Search for buttons");
+		await app.WaitFor("Searching...");
+		Flic2Device.HoldNewButton();
+		await app.WaitFor("Connected! Close this window and use Fenlevel!");
+		await Run(() => MopupService.Instance.PopAllAsync(false));
+		Assert.Equal(2, vm.Buttons.Count);
+
+		Device(first).DisconnectOrAbortPendingConnection();
+		await app.WaitFor("Innactive / Not working...");
+		await Run(() => { vm.ConnectButtonCommand.Execute(vm.Buttons.Single(b => b.Uuid == first)); return Task.CompletedTask; });
+		await Until(() => vm.Buttons.All(b => b.IsConnected));
+
+		await Run(() => { vm.ForgetButtonCommand.Execute(vm.Buttons.Single(b => b.Uuid == first)); return Task.CompletedTask; });
+		await Until(() => vm.Buttons.Count == 1 && vm.Buttons[0].Uuid != first);
+		Assert.Single(Flic2Device.PairedButtons);
+	}
+
+	[Fact]
+	public async Task A_scan_that_finds_no_button_reports_that_no_button_was_discovered()
+	{
+		var statuses = new List<ScannerStatus>();
+		Flic.AddScanCompleteHandler(statuses.Add);
+		Flic2Device.ScanTimeout = TimeSpan.FromMilliseconds(200);
+		try
+		{
+			await Run(() => { Flic.ScanDevices(); return Task.CompletedTask; });
+			await Until(() => statuses.Count > 0);
+		}
+		finally
+		{
+			Flic2Device.ScanTimeout = TimeSpan.FromSeconds(30);
+			Flic.RemoveScanCompleteHandler(statuses.Add);
+		}
+		Assert.Equal(ScannerStatus.FLICButtonScannerErrorCodeNoPublicButtonDiscovered, Assert.Single(statuses));
+	}
+
+	[Fact]
+	public async Task A_click_and_a_hold_reach_the_conference_manager()
+	{
+		var uuid = await Pair();
+		Host.Get<IConferenceManager>();
+		var clicked = new List<string>();
+		Flic.AddButtonClickHandler(clicked.Add);
+		Android.Speech.SpeechRecognizer.Hear("");
+
+		Assert.True(Flic2Device.Press(uuid));
+		await Until(() => clicked.Contains(uuid));
+		Flic.RemoveButtonClickHandler(clicked.Add);
+
+		// A hold goes to the double-click handlers, where the conference manager starts listening for a command.
+		Assert.True(Flic2Device.Press(uuid, hold: true));
+		await Until(() => Android.Speech.SpeechRecognizer.Hear("nothing"));
+	}
+
+	public Task InitializeAsync() => Reset();
+
+	public async Task DisposeAsync()
+	{
+		await Reset();
+		await Restart();
+	}
+
+	/// <summary>Signed out, no popup, no scan and no paired button: a restart then stops at the sign-in page.</summary>
+	async Task Reset()
+	{
+		SecureStorage.Default.RemoveAll();
+		await app.Get<IAuthenticationService>().LoadAuthDetails();
+		await Restart();
+		await Run(async () =>
+		{
+			await MopupService.Instance.PopAllAsync(false);
+			Flic.StopScanningDevices();
+			foreach (var button in Flic.GeneralButtons.ToList()) Flic.ForgetButton(button);
+		});
+		var manager = Manager();
+		foreach (var button in manager.Buttons.ToList()) manager.ForgetButton(button);
+		await Until(() => Flic2Device.PairedButtons.Count == 0);
+	}
+
+	async Task SignIn()
+	{
+		var email = $"user{Guid.NewGuid():N}@mail.example";
+		app.Pool.SignUp(email, "Secret1!", "Bo", "Ek");
+		app.Pool.ConfirmSignUp(email, app.Pool.LastCode(email));
+		Assert.True(await app.Get<IAuthenticationService>().LoginByEmailAndPasswordAsync(email, "Secret1!"));
+	}
+
+	static async Task Restart()
+	{
+		await Host.Stop();
+		await Host.Start(Environment.GetEnvironmentVariable("FENLEVEL_DATA_DIR"));
+	}
+
+	/// <summary>Pairs a new button through the app's service; returns its uuid once it is ready.</summary>
+	static async Task<string> Pair()
+	{
+		var known = Flic.GeneralButtons.Select(b => b.Uuid).ToList();
+		await Run(() => { Flic.ScanDevices(); return Task.CompletedTask; });
+		Flic2Device.HoldNewButton();
+		await Until(() => Flic.GeneralButtons.Any(b => !known.Contains(b.Uuid) && b.Status == ButtonStatus.ConnectedReady));
+		return Flic.GeneralButtons.First(b => !known.Contains(b.Uuid)).Uuid;
+	}
+
+	static IO.Flic.Flic2libandroid.Flic2Manager Manager() =>
+		IO.Flic.Flic2libandroid.Flic2Manager.InitAndGetInstance(Android.App.Application.Context, new Android.OS.Handler());
+
+	/// <summary>The button as the library sees it, to play what the device does (e.g. losing its connection).</summary>
+	static IO.Flic.Flic2libandroid.Flic2Button Device(string uuid) => Manager().Buttons.Single(b => b.Uuid == uuid);
+
+	static Task Run(Func<Task> work) => Host.Main.RunAsync(work);
+
+	static async Task Until(Func<bool> condition)
+	{
+		for (var i = 0; i < 100 && !condition(); i++) await Task.Delay(50);
+		Assert.True(condition());
+	}
+}
