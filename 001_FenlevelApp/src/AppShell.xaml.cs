@@ -13,6 +13,8 @@ public partial class AppShell : Shell
 
 		Routing.RegisterRoute(nameof(SignInPage), typeof(SignInPage));
 		Routing.RegisterRoute(nameof(SignupPage), typeof(SignupPage));
+		// GroupManagerPage is also pushed over the dashboard by its plain name.
+		Routing.RegisterRoute(nameof(GroupManagerPage), typeof(GroupManagerPage));
 		Routing.RegisterRoute(nameof(GroupDetailsPage), typeof(GroupDetailsPage));
 		Routing.RegisterRoute(nameof(FlicManagerPage), typeof(FlicManagerPage));
 		Routing.RegisterRoute(nameof(SubscribeManagerPage), typeof(SubscribeManagerPage));

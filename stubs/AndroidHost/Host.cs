@@ -32,6 +32,7 @@ public static class Host
 
 	static readonly List<Pending> _pending = [];
 	static readonly List<object> _actions = [];
+	static Page _shown;
 
 	record Pending(string Text, string[] Choices, TaskCompletionSource<string> Answer);
 
@@ -190,6 +191,8 @@ public static class Host
 		var pages = MopupService.Instance.PopupStack.Count > 0
 			? new List<Page> { Below() }.Concat(MopupService.Instance.PopupStack).ToList()
 			: [shellPage];
+		if (_shown != pages[0] && _shown != null) ((IPageController)_shown).SendDisappearing();
+		_shown = pages[0];
 		foreach (var page in pages.Where(p => p != null))
 		{
 			((IPageController)page).SendAppearing();

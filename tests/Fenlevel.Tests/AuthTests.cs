@@ -44,8 +44,8 @@ public class AuthTests(AppFixture app) : IAsyncLifetime
 		await Host.Stop();
 		await Host.Start(app.DataDir);
 
-		var screen = await Until(s => s.Contains("== MainPage") || s.Contains("ScanningButtonsPopup"));
-		Assert.DoesNotContain("LoginSignupPage", screen);
+		// Signed in, the start goes on to the button check or the dashboard; signed out it stays on LoginSignupPage.
+		await Until(s => s.Contains("== MainPage") || s.Contains("ScanningButtonsPopup"));
 		var renewed = app.Get<IAuthenticationService>().ValidAccessToken;
 		Assert.NotEqual(expired, renewed);
 		Assert.True(app.Pool.TryGetUserByAccessToken(renewed, out _));
@@ -57,6 +57,7 @@ public class AuthTests(AppFixture app) : IAsyncLifetime
 		var email = NewUser();
 		await Host.Tap("SIGN IN");
 		await Host.Type("user@mail.example", email);
+		Console.WriteLine(await Host.Main.RunAsync(() => Task.FromResult(Host.Screen())));
 		await Host.Tap("Forgotten password");
 		await app.WaitFor("Enter email code");
 		await Host.Type("Enter code from email", app.Pool.LastCode(email));

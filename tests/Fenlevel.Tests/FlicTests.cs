@@ -119,7 +119,7 @@ public class FlicTests(AppFixture app) : IAsyncLifetime
 		await Restart();
 		await Run(async () =>
 		{
-			await MopupService.Instance.PopAllAsync(false);
+			if (MopupService.Instance.PopupStack.Count > 0) await MopupService.Instance.PopAllAsync(false);
 			Flic.StopScanningDevices();
 			foreach (var button in Flic.GeneralButtons.ToList()) Flic.ForgetButton(button);
 		});

@@ -8,7 +8,6 @@ using Fenlevel.App.Services.Fentetia.Droid;
 using Fenlevel.App.Services.Flic2;
 using Fenlevel.App.Services.SpeechToText;
 using Fenlevel.App.ViewModels;
-using Microsoft.Maui.ApplicationModel;
 using Microsoft.Maui.Storage;
 using Mopups.Interfaces;
 using Plugin.InAppBilling;
@@ -101,7 +100,7 @@ public class VoiceTests(AppFixture app)
 		// Bob starts a private call with Carol: this user, outside it, stops its audio.
 		var me = Sdk.GetCommonParticipants().Single(p => p.Name != "Bob" && p.Name != "Carol");
 		var json = System.Text.Json.JsonSerializer.Serialize(new ConferenceMessage { Command = ConferenceCommand.START_PRIVATE_CALL, Data = new() { [ConferenceMessage.ParticipantA] = P("Bob").Id, [ConferenceMessage.ParticipantB] = P("Carol").Id } });
-		bob.SendCommand(conference, json, _ => { }, _ => { });
+		bob.SendCommand(bob.GetCurrentConferenceId(), json, _ => { }, _ => { });
 		await Until(() => !Sdk.IsAudioTransmitting(me));
 		Assert.False(Sdk.IsAudioReceivingFrom(P("Bob")));
 
@@ -180,7 +179,7 @@ public class VoiceTests(AppFixture app)
 		{
 			vm.Subscribe();
 			// Init stops at the camera permission, which MAUI cannot answer on net10.0 (README); the user is loaded before it.
-			await Assert.ThrowsAsync<NotImplementedInReferenceAssemblyException>(() => vm.InitCommand.ExecuteAsync(null));
+			Assert.Equal("NotImplementedInReferenceAssemblyException", (await Record.ExceptionAsync(() => vm.InitCommand.ExecuteAsync(null)))?.GetType().Name);
 			vm.UpdateMemberStatus();
 			await vm.LoadGroups();
 		});
@@ -216,7 +215,7 @@ public class VoiceTests(AppFixture app)
 
 	async Task Leave(Action unsubscribe, GroupManagerPageViewModel vm)
 	{
-		await Run(async () => { Manager.LeaveConference(); unsubscribe(); vm.Unsubscribe(); await app.Get<IPopupNavigation>().PopAllAsync(); });
+		await Run(async () => { Manager.LeaveConference(); unsubscribe(); vm.Unsubscribe(); if (app.Get<IPopupNavigation>().PopupStack.Count > 0) await app.Get<IPopupNavigation>().PopAllAsync(); });
 		await Until(() => !Sdk.IsOpen());
 	}
 
@@ -224,7 +223,8 @@ public class VoiceTests(AppFixture app)
 
 	static async Task Until(Func<bool> condition)
 	{
-		for (var i = 0; i < 100 && !condition(); i++) await Task.Delay(50);
-		Assert.True(condition());
+		var met = condition();
+		for (var i = 0; i < 100 && !met; i++) { await Task.Delay(50); met = condition(); }
+		Assert.True(met);
 	}
 }

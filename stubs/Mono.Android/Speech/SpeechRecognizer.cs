@@ -33,9 +33,11 @@ public class SpeechRecognizer : Java.Lang.Object
 
 	static readonly List<SpeechRecognizer> listening = new();
 	IRecognitionListener? listener;
+	readonly Handler handler = new Handler(Looper.MyLooper());
 
 	SpeechRecognizer() { }
 
+	/// <summary>Listener calls come on the thread that created the recognizer (Android's main thread).</summary>
 	public static SpeechRecognizer CreateSpeechRecognizer(Context? context) => new SpeechRecognizer();
 
 	public void SetRecognitionListener(IRecognitionListener? listener) => this.listener = listener;
@@ -55,7 +57,7 @@ public class SpeechRecognizer : Java.Lang.Object
 	{
 		bool was;
 		lock (listening) was = listening.Remove(this);
-		if (was) listener?.OnError(SpeechRecognizerError.NoMatch);
+		if (was) handler.Post(() => listener?.OnError(SpeechRecognizerError.NoMatch));
 	}
 
 	public void Destroy()
@@ -65,8 +67,8 @@ public class SpeechRecognizer : Java.Lang.Object
 	}
 
 	/// <summary>
-	/// Host entry: the user says <paramref name="text"/>. Every listening recognizer hears it, reports it
-	/// and stops listening. Returns false when nothing was listening.
+	/// Host entry: the user says <paramref name="text"/>. Every listening recognizer hears it, stops
+	/// listening and reports it to its listener (posted to its thread). Returns false when nothing was listening.
 	/// </summary>
 	public static bool Hear(string text)
 	{
@@ -80,9 +82,12 @@ public class SpeechRecognizer : Java.Lang.Object
 		{
 			var results = new Bundle();
 			results.PutStringArrayList(ResultsRecognition, new List<string> { text });
-			recognizer.listener?.OnBeginningOfSpeech();
-			recognizer.listener?.OnEndOfSpeech();
-			recognizer.listener?.OnResults(results);
+			recognizer.handler.Post(() =>
+			{
+				recognizer.listener?.OnBeginningOfSpeech();
+				recognizer.listener?.OnEndOfSpeech();
+				recognizer.listener?.OnResults(results);
+			});
 		}
 		return hearing.Count > 0;
 	}
