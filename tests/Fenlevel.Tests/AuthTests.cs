@@ -1,3 +1,4 @@
+using System.Reflection;
 using System.Text.RegularExpressions;
 using Fenlevel.AndroidHost;
 using Fenlevel.App.Services;
@@ -56,8 +57,8 @@ public class AuthTests(AppFixture app) : IAsyncLifetime
 	{
 		var email = NewUser();
 		await Host.Tap("SIGN IN");
+		await app.WaitFor("== SignInPage");
 		await Host.Type("user@mail.example", email);
-		Console.WriteLine(await Host.Main.RunAsync(() => Task.FromResult(Host.Screen())));
 		await Host.Tap("Forgotten password");
 		await app.WaitFor("Enter email code");
 		await Host.Type("Enter code from email", app.Pool.LastCode(email));
@@ -95,6 +96,9 @@ public class AuthTests(AppFixture app) : IAsyncLifetime
 
 	async Task SignedOutAt(string route)
 	{
+		// The start's own routing (after its refresh attempt) must be over before a test navigates.
+		var rootPage = typeof(NavigationService).GetProperty("RootPage", BindingFlags.Instance | BindingFlags.NonPublic);
+		await Until(_ => rootPage.GetValue(app.Get<INavigationService>()) != null);
 		SecureStorage.Default.RemoveAll();
 		await app.Get<IAuthenticationService>().LoadAuthDetails();
 		await Host.Main.RunAsync(async () =>

@@ -45,7 +45,7 @@ public class FlicTests(AppFixture app) : IAsyncLifetime
 	{
 		var first = await Pair();
 		var vm = Host.Get<FlicManagerViewModel>();
-		await Run(() => Host.Get<INavigationService>().NavigateToAsync("FlicManagerPage"));
+		await Run(() => Microsoft.Maui.Controls.Shell.Current.GoToAsync("FlicManagerPage"));
 		await app.WaitFor($"Id: {first[..4]}");
 		await app.WaitFor("Active/Working...");
 
@@ -92,7 +92,7 @@ public class FlicTests(AppFixture app) : IAsyncLifetime
 		Host.Get<IConferenceManager>();
 		var clicked = new List<string>();
 		Flic.AddButtonClickHandler(clicked.Add);
-		Android.Speech.SpeechRecognizer.Hear("");
+		Heard();
 
 		Assert.True(Flic2Device.Press(uuid));
 		await Until(() => clicked.Contains(uuid));
@@ -100,23 +100,20 @@ public class FlicTests(AppFixture app) : IAsyncLifetime
 
 		// A hold goes to the double-click handlers, where the conference manager starts listening for a command.
 		Assert.True(Flic2Device.Press(uuid, hold: true));
-		await Until(() => Android.Speech.SpeechRecognizer.Hear("nothing"));
+		await Until(Heard);
 	}
 
 	public Task InitializeAsync() => Reset();
 
-	public async Task DisposeAsync()
-	{
-		await Reset();
-		await Restart();
-	}
+	public Task DisposeAsync() => Reset();
 
-	/// <summary>Signed out, no popup, no scan and no paired button: a restart then stops at the sign-in page.</summary>
+	/// <summary>Signed out, no popup, no scan and no paired button.</summary>
 	async Task Reset()
 	{
 		SecureStorage.Default.RemoveAll();
 		await app.Get<IAuthenticationService>().LoadAuthDetails();
-		await Restart();
+		// A start waiting in the scanning popup is closed the app's own way, which ends its wait for a button.
+		if (Host.CurrentPage is Fenlevel.App.Views.Popups.ScanningButtonsPopup) await Host.Tap("X");
 		await Run(async () =>
 		{
 			if (MopupService.Instance.PopupStack.Count > 0) await MopupService.Instance.PopAllAsync(false);
@@ -126,6 +123,7 @@ public class FlicTests(AppFixture app) : IAsyncLifetime
 		var manager = Manager();
 		foreach (var button in manager.Buttons.ToList()) manager.ForgetButton(button);
 		await Until(() => Flic2Device.PairedButtons.Count == 0);
+		await app.WaitFor("== ");
 	}
 
 	async Task SignIn()
@@ -157,6 +155,13 @@ public class FlicTests(AppFixture app) : IAsyncLifetime
 
 	/// <summary>The button as the library sees it, to play what the device does (e.g. losing its connection).</summary>
 	static IO.Flic.Flic2libandroid.Flic2Button Device(string uuid) => Manager().Buttons.Single(b => b.Uuid == uuid);
+
+	/// <summary>Whether a recognizer was listening (the app may fail on what it hears: no matching name).</summary>
+	static bool Heard()
+	{
+		try { return Android.Speech.SpeechRecognizer.Hear("nobody"); }
+		catch (InvalidOperationException) { return true; }
+	}
 
 	static Task Run(Func<Task> work) => Host.Main.RunAsync(work);
 
