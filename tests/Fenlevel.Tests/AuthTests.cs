@@ -43,6 +43,8 @@ public class AuthTests(AppFixture app) : IAsyncLifetime
 		await SecureStorage.Default.SetAsync("ExpiresIn", DateTime.UtcNow.AddMinutes(-1).ToString());
 
 		await Host.Stop();
+		// A new process reads the launch history anew (the first launch ever wipes stored tokens).
+		typeof(VersionTracking).GetMethod("SetDefault", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, [null]);
 		await Host.Start(app.DataDir);
 
 		// Signed in, the start goes on to the button check or the dashboard; signed out it stays on LoginSignupPage.

@@ -107,7 +107,8 @@ public class BillingTests(AppFixture app) : IAsyncLifetime
 
 	static async Task Until(Func<bool> condition)
 	{
-		for (var i = 0; i < 100 && !condition(); i++) await Task.Delay(50);
-		Assert.True(condition());
+		for (var i = 0; i < 100; i++, await Task.Delay(50))
+			if (condition()) return;
+		Assert.Fail("condition not met in 5 s");
 	}
 }

@@ -156,18 +156,15 @@ public class FlicTests(AppFixture app) : IAsyncLifetime
 	/// <summary>The button as the library sees it, to play what the device does (e.g. losing its connection).</summary>
 	static IO.Flic.Flic2libandroid.Flic2Button Device(string uuid) => Manager().Buttons.Single(b => b.Uuid == uuid);
 
-	/// <summary>Whether a recognizer was listening (the app may fail on what it hears: no matching name).</summary>
-	static bool Heard()
-	{
-		try { return Android.Speech.SpeechRecognizer.Hear("nobody"); }
-		catch (InvalidOperationException) { return true; }
-	}
+	/// <summary>Whether a speech recognizer was listening (it hears a name and stops).</summary>
+	static bool Heard() => Android.Speech.SpeechRecognizer.Hear("nobody");
 
 	static Task Run(Func<Task> work) => Host.Main.RunAsync(work);
 
 	static async Task Until(Func<bool> condition)
 	{
-		for (var i = 0; i < 100 && !condition(); i++) await Task.Delay(50);
-		Assert.True(condition());
+		for (var i = 0; i < 100; i++, await Task.Delay(50))
+			if (condition()) return;
+		Assert.Fail("condition not met in 5 s");
 	}
 }
