@@ -50,7 +50,12 @@ public static class Host
 		Directory.CreateDirectory(dataDir);
 		Environment.SetEnvironmentVariable("FENLEVEL_DATA_DIR", dataDir);
 
-		if (Main == null)
+		if (Main != null)
+		{
+			// A new process of the app: the version history is read again from the preferences.
+			typeof(VersionTracking).GetMethod("SetDefault", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, [null]);
+		}
+		else
 		{
 			Main = new MainLoop();
 			DispatcherProvider.SetCurrent(Main);

@@ -43,8 +43,6 @@ public class AuthTests(AppFixture app) : IAsyncLifetime
 		await SecureStorage.Default.SetAsync("ExpiresIn", DateTime.UtcNow.AddMinutes(-1).ToString());
 
 		await Host.Stop();
-		// A new process reads the launch history anew (the first launch ever wipes stored tokens).
-		typeof(VersionTracking).GetMethod("SetDefault", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, [null]);
 		await Host.Start(app.DataDir);
 
 		// Signed in, the start goes on to the button check or the dashboard; signed out it stays on LoginSignupPage.
@@ -92,21 +90,21 @@ public class AuthTests(AppFixture app) : IAsyncLifetime
 		await SignIn(NewUser(), "Wrong1!x", "Login failed!");
 	}
 
-	public Task InitializeAsync() => SignedOutAt("//LoginSignupPage");
+	public Task InitializeAsync() => SignedOut();
 
-	public Task DisposeAsync() => SignedOutAt("//LoginSignupPage");
+	public Task DisposeAsync() => SignedOut();
 
-	async Task SignedOutAt(string route)
+	async Task SignedOut()
 	{
 		// The start's own routing (after its refresh attempt) must be over before a test navigates.
 		var rootPage = typeof(NavigationService).GetProperty("RootPage", BindingFlags.Instance | BindingFlags.NonPublic);
-		await Until(_ => rootPage.GetValue(app.Get<INavigationService>()) != null);
+		await Until(_ => rootPage.GetValue(app.Get<INavigationService>()) != null || MopupService.Instance.PopupStack.Count > 0);
 		SecureStorage.Default.RemoveAll();
 		await app.Get<IAuthenticationService>().LoadAuthDetails();
 		await Host.Main.RunAsync(async () =>
 		{
 			if (MopupService.Instance.PopupStack.Count > 0) await MopupService.Instance.PopAllAsync(false);
-			await app.Get<INavigationService>().NavigateToAsync(route);
+			await app.Get<INavigationService>().NavigateToAsync("//LoginSignupPage");
 		});
 		await app.WaitFor("== LoginSignupPage");
 	}
