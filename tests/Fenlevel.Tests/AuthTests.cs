@@ -22,6 +22,8 @@ public class AuthTests(AppFixture app) : IAsyncLifetime
 		await Host.Tap("JOIN TODAY!");
 		await FillSignup(email, "Ann", "Lee", Password, Password);
 		await Host.Tap("SIGN UP");
+		// The page is kept between visits, so the code field may already show: wait for the server's code.
+		await Until(_ => app.Pool.LastCode(email) != null);
 		await app.WaitFor("Enter security code from email");
 		await Host.Type("Security Code", app.Pool.LastCode(email));
 		await Host.Tap("Verify");
