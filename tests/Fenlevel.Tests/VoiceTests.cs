@@ -88,14 +88,14 @@ public class VoiceTests(AppFixture app)
 
 		Assert.True(Flic2Device.Press(button, hold: true));
 		await Until(() => SpeechRecognizer.Hear("Bob"));
-		await Until(() => toBob.Any(m => m.Command == ConferenceCommand.START_PRIVATE_CALL));
-		Assert.Equal(P("Bob").Id, toBob.Last().Data[ConferenceMessage.ParticipantB]);
+		await Until(() => { lock (toBob) return toBob.Any(m => m.Command == ConferenceCommand.START_PRIVATE_CALL); });
+		lock (toBob) Assert.Equal(P("Bob").Id, toBob.Last().Data[ConferenceMessage.ParticipantB]);
+		await Until(() => !Sdk.IsAudioReceivingFrom(P("Carol")));
 		Assert.True(Sdk.IsAudioReceivingFrom(P("Bob")));
-		Assert.False(Sdk.IsAudioReceivingFrom(P("Carol")));
 
 		Assert.True(Flic2Device.Press(button, hold: true));
-		await Until(() => toBob.Any(m => m.Command == ConferenceCommand.STOP_PRIVATE_CALL));
-		Assert.True(Sdk.IsAudioReceivingFrom(P("Carol")));
+		await Until(() => { lock (toBob) return toBob.Any(m => m.Command == ConferenceCommand.STOP_PRIVATE_CALL); });
+		await Until(() => Sdk.IsAudioReceivingFrom(P("Carol")));
 
 		// Bob starts a private call with Carol: this user, outside it, stops its audio.
 		var me = Sdk.GetCommonParticipants().Single(p => p.Name != "Bob" && p.Name != "Carol");
