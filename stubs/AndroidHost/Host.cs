@@ -239,8 +239,8 @@ public static class Host
 		var pad = new string(' ', depth * 2);
 		switch (element)
 		{
-			case Button b when !string.IsNullOrEmpty(b.Text) || b.ImageSource != null:
-				text.AppendLine($"{pad}[{Add(b)}] button {b.Text ?? b.AutomationId ?? b.ImageSource?.ToString()}{(b.IsEnabled ? "" : " (disabled)")}");
+			case Button b:
+				text.AppendLine($"{pad}[{Add(b)}] button {(string.IsNullOrEmpty(b.Text) ? b.AutomationId ?? b.ImageSource?.ToString() ?? "(no text)" : b.Text)}{(b.IsEnabled ? "" : " (disabled)")}");
 				return;
 			case ImageButton ib:
 				text.AppendLine($"{pad}[{Add(ib)}] button {ib.AutomationId ?? ib.Source?.ToString()}");
