@@ -99,10 +99,14 @@ public class VoiceTests(AppFixture app)
 
 		// Bob starts a private call with Carol: this user, outside it, stops its audio.
 		var me = Sdk.GetCommonParticipants().Single(p => p.Name != "Bob" && p.Name != "Carol");
-		var json = System.Text.Json.JsonSerializer.Serialize(new ConferenceMessage { Command = ConferenceCommand.START_PRIVATE_CALL, Data = new() { [ConferenceMessage.ParticipantA] = P("Bob").Id, [ConferenceMessage.ParticipantB] = P("Carol").Id } });
-		bob.SendCommand(bob.GetCurrentConferenceId(), json, _ => { }, _ => { });
+		void BobSends(ConferenceCommand command) => bob.SendCommand(bob.GetCurrentConferenceId(), System.Text.Json.JsonSerializer.Serialize(new ConferenceMessage
+			{ Command = command, Data = new() { [ConferenceMessage.ParticipantA] = P("Bob").Id, [ConferenceMessage.ParticipantB] = P("Carol").Id } }), _ => { }, _ => { });
+		BobSends(ConferenceCommand.START_PRIVATE_CALL);
 		await Until(() => !Sdk.IsAudioTransmitting(me));
 		Assert.False(Sdk.IsAudioReceivingFrom(P("Bob")));
+		// Bob's stop, received as a new message, ends that call here too.
+		BobSends(ConferenceCommand.STOP_PRIVATE_CALL);
+		await Until(() => Sdk.IsAudioTransmitting(me) && Sdk.IsAudioReceivingFrom(P("Bob")));
 
 		bob.Close(_ => { }, _ => { });
 		carol.Close(_ => { }, _ => { });

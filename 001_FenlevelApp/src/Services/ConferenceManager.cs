@@ -240,7 +240,7 @@ namespace Fenlevel.App.Services
 
             foreach (ConferenceMessage itemToRemove in ConferenceMessages.Where(x => (x.Command == ConferenceCommand.STOP_PRIVATE_CALL)).ToList())
             {
-                ConferenceMessages.RemoveAll(x => ReferenceEquals(x.Data, itemToRemove.Data));
+                ConferenceMessages.RemoveAll(x => !x.Data.Except(itemToRemove.Data).Any());
             }
 
 
