@@ -55,7 +55,11 @@ public sealed class MainLoop : IDispatcher, IDispatcherProvider
 		foreach (var action in _queue.GetConsumingEnumerable())
 		{
 			try { action(); }
-			catch (Exception e) { Console.Error.WriteLine($"[main thread] {e}"); }
+			catch (Exception e)
+			{
+				var where = e.StackTrace?.Split('\n').FirstOrDefault(l => l.Contains(" Fenlevel.App."))?.Trim();
+				Console.Error.WriteLine($"[main thread] {e.GetType().Name}: {e.Message} {where}");
+			}
 		}
 	}
 
