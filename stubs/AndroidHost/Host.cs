@@ -176,26 +176,15 @@ public static class Host
 		return true;
 	}
 
-	public static Page CurrentPage
-	{
-		get
-		{
-			if (MopupService.Instance.PopupStack.Count > 0) return MopupService.Instance.PopupStack[^1];
-			if (Window?.Page is not Shell shell) return Window?.Page;
-			if (shell.CurrentItem?.CurrentItem is { } section && section.Stack.Count > 1) return section.Stack[^1];
-			return ((IShellContentController)shell.CurrentItem?.CurrentItem?.CurrentItem)?.GetOrCreateContent();
-		}
-	}
+	/// <summary>The popup on top, else the shell's current page.</summary>
+	public static Page CurrentPage => MopupService.Instance.PopupStack.Count > 0 ? MopupService.Instance.PopupStack[^1] : Below();
 
 	/// <summary>The page (and the popups on it) as text; each tappable or typable element gets a number.</summary>
 	public static string Screen()
 	{
 		var text = new System.Text.StringBuilder();
 		_actions.Clear();
-		var shellPage = MopupService.Instance.PopupStack.Count > 0 ? null : CurrentPage;
-		var pages = MopupService.Instance.PopupStack.Count > 0
-			? new List<Page> { Below() }.Concat(MopupService.Instance.PopupStack).ToList()
-			: [shellPage];
+		var pages = new List<Page> { Below() }.Concat(MopupService.Instance.PopupStack).ToList();
 		if (_shown != pages[0] && _shown != null) ((IPageController)_shown).SendDisappearing();
 		_shown = pages[0];
 		foreach (var page in pages.Where(p => p != null))
