@@ -52,7 +52,8 @@ public static class Host
 
 		if (Main != null)
 		{
-			// A new process of the app: the version history is read again from the preferences.
+			// A new process of the app: the Flic library starts anew and the version history is read again from the preferences.
+			Flic2Java.Flic2Device.ProcessEnded();
 			typeof(VersionTracking).GetMethod("SetDefault", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, [null]);
 		}
 		else

@@ -30,6 +30,9 @@ public sealed class Flic2Manager
 
 	internal static Flic2Manager Current { get { lock (Gate) return instance; } }
 
+	/// <summary>The app's process ended: the next process makes its manager anew, its buttons read back disconnected.</summary>
+	internal static void ProcessEnded () { lock (Gate) instance = null; }
+
 	public static Flic2Manager initAndGetInstance (object context, Handler handler)
 	{
 		lock (Gate)
@@ -253,6 +256,9 @@ public static class Flic2Device
 					held = null;
 		}
 	}
+
+	/// <summary>For the host: the app's process ended (the library's state goes with it; paired buttons stay in the file).</summary>
+	public static void ProcessEnded () => Flic2Manager.ProcessEnded ();
 
 	/// <summary>Bluetooth addresses of the paired buttons, in pairing order.</summary>
 	public static IReadOnlyList<string> PairedButtons => Flic2Manager.Current?.Paired.Select (b => b.getBdAddr ()).ToList () ?? Load ().Select (s => s.BdAddr).ToList ();

@@ -56,3 +56,19 @@ public sealed class AppFixture : IAsyncLifetime
 
 [CollectionDefinition("App")]
 public class AppCollection : ICollectionFixture<AppFixture>;
+
+/// <summary>Work on the app's main thread, and waiting for what it does there.</summary>
+public static class Wait
+{
+	public static Task Run(Func<Task> work) => Host.Main.RunAsync(work);
+
+	/// <summary>Waits up to 5 s for the condition, asked on the main thread (which owns the app's state), once each time.</summary>
+	public static async Task Until(Func<bool> condition)
+	{
+		var met = await Ask(condition);
+		for (var i = 0; i < 100 && !met; i++) { await Task.Delay(50); met = await Ask(condition); }
+		Assert.True(met, "condition not met in 5 s");
+	}
+
+	static Task<bool> Ask(Func<bool> condition) => Host.Main.RunAsync(() => Task.FromResult(condition()));
+}

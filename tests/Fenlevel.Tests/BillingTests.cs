@@ -6,6 +6,8 @@ using Fenlevel.App.ViewModels;
 using Microsoft.Maui.Storage;
 using Plugin.InAppBilling;
 
+using static Fenlevel.Tests.Wait;
+
 namespace Fenlevel.Tests;
 
 /// <summary>The monthly subscription: the subscription page over the billing stand-in, and the group gates.</summary>
@@ -101,14 +103,5 @@ public class BillingTests(AppFixture app) : IAsyncLifetime
 		Host.Answers.Enqueue("Cancel");
 		await Run(work);
 		Assert.Contains(Host.Shown.Skip(seen), l => (l.StartsWith("ALERT") || l.StartsWith("PROMPT")) && l.Contains(text));
-	}
-
-	static Task Run(Func<Task> work) => Host.Main.RunAsync(work);
-
-	static async Task Until(Func<bool> condition)
-	{
-		for (var i = 0; i < 100; i++, await Task.Delay(50))
-			if (condition()) return;
-		Assert.Fail("condition not met in 5 s");
 	}
 }

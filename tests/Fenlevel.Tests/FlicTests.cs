@@ -7,6 +7,8 @@ using Flic2Java;
 using Microsoft.Maui.Storage;
 using Mopups.Services;
 
+using static Fenlevel.Tests.Wait;
+
 namespace Fenlevel.Tests;
 
 /// <summary>Flic buttons through the app's service, the binding and the Java-side device: pairing, the manager, presses.</summary>
@@ -158,13 +160,4 @@ public class FlicTests(AppFixture app) : IAsyncLifetime
 
 	/// <summary>Whether a speech recognizer was listening (it hears a name and stops).</summary>
 	static bool Heard() => Android.Speech.SpeechRecognizer.Hear("nobody");
-
-	static Task Run(Func<Task> work) => Host.Main.RunAsync(work);
-
-	static async Task Until(Func<bool> condition)
-	{
-		for (var i = 0; i < 100; i++, await Task.Delay(50))
-			if (condition()) return;
-		Assert.Fail("condition not met in 5 s");
-	}
 }

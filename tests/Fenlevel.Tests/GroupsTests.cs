@@ -8,6 +8,8 @@ using Fenlevel.App.ViewModels;
 using Fenlevel.App.Views.Popups;
 using Newtonsoft.Json;
 
+using static Fenlevel.Tests.Wait;
+
 namespace Fenlevel.Tests;
 
 /// <summary>Dashboard, groups, members and profile: the view models over the app's API client and the backend.</summary>
@@ -188,12 +190,4 @@ public class GroupsTests(AppFixture app)
 	}
 
 	static async Task<T> Read<T>(HttpClient http, string path) => JsonConvert.DeserializeObject<T>(await http.GetStringAsync(path));
-
-	static Task Run(Func<Task> work) => Host.Main.RunAsync(work);
-
-	static async Task Until(Func<bool> condition)
-	{
-		for (var i = 0; i < 100 && !condition(); i++) await Task.Delay(50);
-		Assert.True(condition());
-	}
 }

@@ -13,6 +13,8 @@ using Mopups.Interfaces;
 using Plugin.InAppBilling;
 using Participant = Fenlevel.App.Services.Fentetia.Participant;
 
+using static Fenlevel.Tests.Wait;
+
 namespace Fenlevel.Tests;
 
 /// <summary>Voice conferences per group over the voice SDK binding and its in-process stand-in.</summary>
@@ -221,14 +223,5 @@ public class VoiceTests(AppFixture app)
 	{
 		await Run(async () => { Manager.LeaveConference(); unsubscribe(); vm.Unsubscribe(); if (app.Get<IPopupNavigation>().PopupStack.Count > 0) await app.Get<IPopupNavigation>().PopAllAsync(); });
 		await Until(() => !Sdk.IsOpen());
-	}
-
-	static Task Run(Func<Task> work) => Host.Main.RunAsync(work);
-
-	static async Task Until(Func<bool> condition)
-	{
-		var met = condition();
-		for (var i = 0; i < 100 && !met; i++) { await Task.Delay(50); met = condition(); }
-		Assert.True(met);
 	}
 }
