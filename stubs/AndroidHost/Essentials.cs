@@ -1,9 +1,12 @@
 // Stand-in for the Android implementations of MAUI Essentials that plain net10.0 lacks:
-// preferences and secure storage kept in files, the network, the device, the app package, share, browser and launcher.
+// preferences and secure storage kept in files, the network, the device, the app package, share, browser and launcher,
+// runtime permissions (Permissions.cs), text-to-speech printed, and the phone's address book read from contacts.json.
 using System.Reflection;
 using System.Text.Json;
+using Microsoft.Maui.ApplicationModel.Communication;
 using Microsoft.Maui.ApplicationModel.DataTransfer;
 using Microsoft.Maui.Devices;
+using Microsoft.Maui.Media;
 using Microsoft.Maui.Networking;
 using Microsoft.Maui.Storage;
 
@@ -22,6 +25,9 @@ static class Essentials
 		Set(typeof(Browser), "SetDefault", new PrintedBrowser(show));
 		Set(typeof(Launcher), "SetDefault", new PrintedBrowser(show));
 		Set(typeof(AppInfo), "SetCurrent", new AndroidAppInfo(show));
+		Set(typeof(TextToSpeech), "SetDefault", new PrintedSpeech(show));
+		Set(typeof(Contacts), "SetDefault", new AddressBook(Path.Combine(dataDir, "contacts.json")));
+		RuntimePermissions.Install();
 	}
 
 	static void Set(Type type, string method, object implementation) =>
@@ -148,5 +154,23 @@ static class Essentials
 		public AppPackagingModel PackagingModel => AppPackagingModel.Packaged;
 		public LayoutDirection RequestedLayoutDirection => LayoutDirection.LeftToRight;
 		public void ShowSettingsUI() => show("[settings] app settings opened");
+	}
+
+	sealed class PrintedSpeech(Action<string> show) : ITextToSpeech
+	{
+		public Task<IEnumerable<Locale>> GetLocalesAsync() => Task.FromResult(Enumerable.Empty<Locale>());
+		public Task SpeakAsync(string text, SpeechOptions options = null, CancellationToken cancelToken = default) { show($"[tts] {text.Trim()}"); return Task.CompletedTask; }
+	}
+
+	/// <summary>The phone's contacts: [{"name": "Ann Lee", "emails": ["ann@mail.example"]}, ...]; no file, no contacts.</summary>
+	sealed class AddressBook(string path) : IContacts
+	{
+		record Entry(string Name, string[] Emails);
+
+		public Task<IEnumerable<Contact>> GetAllAsync(CancellationToken cancellationToken = default) => Task.FromResult(!File.Exists(path) ? [] :
+			JsonSerializer.Deserialize<Entry[]>(File.ReadAllText(path), new JsonSerializerOptions(JsonSerializerDefaults.Web))
+				.Select(e => new Contact(null, null, e.Name, null, null, null, [], (e.Emails ?? []).Select(a => new ContactEmail(a)), e.Name)));
+
+		public Task<Contact> PickContactAsync() => throw new NotImplementedException("The host has no contact picker");
 	}
 }

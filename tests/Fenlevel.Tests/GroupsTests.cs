@@ -1,5 +1,6 @@
 using System.Net.Http.Headers;
 using System.Net.Http.Json;
+using Android.Content.PM;
 using CommunityToolkit.Mvvm.Messaging;
 using Fenlevel.AndroidHost;
 using Fenlevel.App.Services.ApiClient;
@@ -89,6 +90,32 @@ public class GroupsTests(AppFixture app)
 		await Run(() => { details.Subscribe(); WeakReferenceMessenger.Default.Send(new GroupMenuPopup(true, false, false, false), MessengerKeys.DeleteGroup); return Task.CompletedTask; });
 		await Until(() => app.Get<IApiClient>().GetGroup(group.Id).Result == null);
 		await Run(() => { details.UnSubscribe(); return Task.CompletedTask; });
+	}
+
+	[Fact]
+	public async Task Invitations_list_the_address_book_contacts_with_an_email_filter_them_and_invite_the_chosen_ones_once_allowed()
+	{
+		await SignIn("Jo");
+		var (kim, lou) = (await NewUser("Kim"), await NewUser("Lou"));
+		File.WriteAllText(Path.Combine(app.DataDir, "contacts.json"),
+			$$"""[{"name": "Kim", "emails": ["{{kim}}"]}, {"name": "Lou", "emails": ["{{lou}}"]}, {"name": "Max", "emails": []}]""");
+		var details = await Details(await app.Get<IApiClient>().CreateGroup(new GroupWrite { Name = "Jo's" }));
+
+		PermissionTable.Deny(Android.Manifest.Permission.ReadContacts);
+		try { await Run(() => details.OpenInvitationsCommand.ExecuteAsync(null)); }
+		finally { PermissionTable.Grant(Android.Manifest.Permission.ReadContacts); }
+		Assert.Empty(details.SearchResultContacts);
+
+		await Run(() => details.OpenInvitationsCommand.ExecuteAsync(null));
+		Assert.Equal(["Kim", "Lou"], details.SearchResultContacts.Select(c => c.Name));
+		details.SearchContactsCommand.Execute("LOU");
+		details.SelectedContacts.Add(Assert.Single(details.SearchResultContacts));
+		details.SelectedContactsChangedCommand.Execute(null);
+
+		Host.Answers.Enqueue("OK");
+		await Run(() => details.InviteCommand.ExecuteAsync(details.InvitationEmails));
+		Assert.Equal("Invited", Assert.Single(details.Members, m => m.Member.Username == lou).Status);
+		Assert.DoesNotContain(details.Members, m => m.Member.Username == kim);
 	}
 
 	[Fact]

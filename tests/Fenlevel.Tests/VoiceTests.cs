@@ -29,15 +29,22 @@ public class VoiceTests(AppFixture app)
 	public async Task Activating_a_group_on_the_group_manager_joins_its_conference_and_shows_it_active_and_deactivating_leaves_and_closes()
 	{
 		var (vm, group) = await GroupManager(paid: true);
+		var console = Console.Out;
+		var played = new StringWriter();
+		Console.SetOut(played);
+		try
+		{
+			await Run(() => vm.ActivateDeactivateGroupCommand.ExecuteAsync(group));
+			await Until(() => group.IsActive && group.ActivateText == "Active" && played.ToString().Contains("[audio] playing Audio_on.mp3"));
+			Assert.Equal(group.Group.Id.ToString(), Manager.ActiveConference());
+			Assert.Equal(group.Group.Id.ToString(), Sdk.GetCurrentConference().Alias);
 
-		await Run(() => vm.ActivateDeactivateGroupCommand.ExecuteAsync(group));
-		await Until(() => group.IsActive && group.ActivateText == "Active");
-		Assert.Equal(group.Group.Id.ToString(), Manager.ActiveConference());
-		Assert.Equal(group.Group.Id.ToString(), Sdk.GetCurrentConference().Alias);
-
-		await Run(() => vm.ActivateDeactivateGroupCommand.ExecuteAsync(group));
-		await Until(() => !group.IsActive && !Sdk.IsOpen());
-		Assert.Equal(ConferenceStatus.Ended, ((ConferenceManager)Manager).ConferenceStatus);
+			await Run(() => vm.ActivateDeactivateGroupCommand.ExecuteAsync(group));
+			await Until(() => !group.IsActive && !Sdk.IsOpen() && played.ToString().Contains("[audio] playing Audio_stop.mp3"));
+			Assert.Equal(ConferenceStatus.Ended, ((ConferenceManager)Manager).ConferenceStatus);
+			await Until(() => app.Get<IPopupNavigation>().PopupStack.Count == 0);
+		}
+		finally { Console.SetOut(console); }
 		await Leave(() => { }, vm);
 	}
 
@@ -184,8 +191,7 @@ public class VoiceTests(AppFixture app)
 		await Run(async () =>
 		{
 			vm.Subscribe();
-			// Init stops at the camera permission, which MAUI cannot answer on net10.0 (README); the user is loaded before it.
-			Assert.Equal("NotImplementedInReferenceAssemblyException", (await Record.ExceptionAsync(() => vm.InitCommand.ExecuteAsync(null)))?.GetType().Name);
+			await vm.InitCommand.ExecuteAsync(null);
 			vm.UpdateMemberStatus();
 			await vm.LoadGroups();
 		});
