@@ -32,6 +32,7 @@ public static class Host
 
 	static readonly List<Pending> _pending = [];
 	static readonly List<object> _actions = [];
+	static readonly List<int> _pageStarts = [];
 	static Page _shown;
 
 	record Pending(string Text, string[] Choices, TaskCompletionSource<string> Answer);
@@ -185,6 +186,7 @@ public static class Host
 	{
 		var text = new System.Text.StringBuilder();
 		_actions.Clear();
+		_pageStarts.Clear();
 		var pages = new List<Page> { Below() }.Concat(MopupService.Instance.PopupStack).ToList();
 		if (_shown != pages[0] && _shown != null) ((IPageController)_shown).SendDisappearing();
 		_shown = pages[0];
@@ -192,6 +194,7 @@ public static class Host
 		{
 			((IPageController)page).SendAppearing();
 			Load(page);
+			_pageStarts.Add(_actions.Count);
 			text.AppendLine(page is Mopups.Pages.PopupPage ? $"== popup {page.GetType().Name} ==" : $"== {page.GetType().Name} {page.Title} ==");
 			Walk(page, text, 1);
 		}
@@ -259,6 +262,10 @@ public static class Host
 					if (Template(items.ItemTemplate, item, items) is Element row) Walk(row, text, depth + 1);
 				}
 				return;
+			case SwipeView swipe:
+				foreach (var item in new[] { swipe.LeftItems, swipe.RightItems, swipe.TopItems, swipe.BottomItems }.SelectMany(s => s ?? []).OfType<SwipeItem>().Where(s => s.IsVisible))
+					text.AppendLine($"{pad}[{Add(item)}] swipe {item.Text}");
+				break;
 		}
 		if (element is View v && v.GestureRecognizers.OfType<TapGestureRecognizer>().Any())
 			text.AppendLine($"{pad}[{Add(v)}] tap area");
@@ -281,17 +288,19 @@ public static class Host
 		return _actions.Count;
 	}
 
-	/// <summary>Finds a numbered element of the last screen, or the first whose text or placeholder matches.</summary>
+	/// <summary>Finds a numbered element of the last screen, or the first whose text or placeholder matches (the top popup's first, then those below).</summary>
 	static object Find(string target)
 	{
 		if (_actions.Count == 0) Screen();
 		if (int.TryParse(target, out var n) && n >= 1 && n <= _actions.Count) return _actions[n - 1];
-		return _actions.FirstOrDefault(a => a switch
+		var onTop = Enumerable.Range(0, _actions.Count).OrderByDescending(i => _pageStarts.Count(s => s <= i)).Select(i => _actions[i]);
+		return onTop.FirstOrDefault(a => a switch
 		{
 			Button b => string.Equals(b.Text?.Trim(), target, StringComparison.OrdinalIgnoreCase),
 			ImageButton ib => ib.AutomationId == target,
 			Entry e => string.Equals(e.Placeholder?.Trim(), target, StringComparison.OrdinalIgnoreCase),
 			Label l => string.Equals(l.Text?.Trim(), target, StringComparison.OrdinalIgnoreCase),
+			SwipeItem s => string.Equals(s.Text?.Trim(), target, StringComparison.OrdinalIgnoreCase),
 			_ => false,
 		}) ?? throw new InvalidOperationException($"nothing on the screen named '{target}'");
 	}
@@ -305,6 +314,7 @@ public static class Host
 			case ImageButton ib: ((IButtonController)ib).SendClicked(); break;
 			case Switch sw: sw.IsToggled = !sw.IsToggled; break;
 			case CheckBox cb: cb.IsChecked = !cb.IsChecked; break;
+			case SwipeItem s: ((Microsoft.Maui.ISwipeItem)s).OnInvoked(); break;
 			case (ItemsView items, object item):
 				if (items is SelectableItemsView selectable) selectable.SelectedItem = item;
 				break;

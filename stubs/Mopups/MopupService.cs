@@ -49,12 +49,7 @@ public class MopupService : IPopupNavigation
 
     public Task PopAllAsync(bool animate = true)
     {
-        lock (stack)
-        {
-            if (stack.Count == 0)
-                throw new InvalidOperationException("No popup to pop.");
-            stack.Clear();
-        }
+        lock (stack) stack.Clear();
         return Task.CompletedTask;
     }
 
