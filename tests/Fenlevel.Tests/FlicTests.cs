@@ -4,6 +4,7 @@ using Fenlevel.App.Services.Authentication;
 using Fenlevel.App.Services.Flic2;
 using Fenlevel.App.ViewModels;
 using Flic2Java;
+using Microsoft.Maui.Graphics;
 using Microsoft.Maui.Storage;
 using Mopups.Services;
 
@@ -103,6 +104,30 @@ public class FlicTests(AppFixture app) : IAsyncLifetime
 		// A hold goes to the double-click handlers, where the conference manager starts listening for a command.
 		Assert.True(Flic2Device.Press(uuid, hold: true));
 		await Until(Heard);
+	}
+
+	[Fact]
+	public async Task On_the_test_page_the_buttons_are_counted_a_click_toggles_its_conferences_mute_and_speech_shows_the_text()
+	{
+		var vm = Host.Get<TestPageViewModel>();
+		// As TestPage's first OnAppearing does (on net10.0 it stops before, at the camera permission).
+		await Run(vm.ConfigureFlic);
+		var uuid = await Pair();
+		await Until(() => vm.ActiveButtons == "Active Buttons :1");
+		await Run(() => { vm.EnterConferenceCommand.Execute(null); return Task.CompletedTask; });
+		await Until(() => vm.ConferenceStatusStr == "Conference ONLINE" && vm.ButtonColor == Colors.Red);
+
+		Assert.True(Flic2Device.Press(uuid));
+		await Until(() => vm.ButtonColor == Colors.Green);
+		await Run(() => { vm.StartSpeakingCommand.Execute(null); return Task.CompletedTask; });
+		Assert.True(Android.Speech.SpeechRecognizer.Hear("Bob"));
+		await Until(() => vm.StartSpeechResult == "Bob");
+
+		await Run(() => { vm.EnterConferenceCommand.Execute(null); return Task.CompletedTask; });
+		await Until(() => vm.ConferenceStatusStr == "SESSION CLOSED");
+		// The page's handlers stay for the rest of the app's run; a new run starts without them.
+		CommunityToolkit.Mvvm.Messaging.WeakReferenceMessenger.Default.UnregisterAll(vm);
+		await Restart();
 	}
 
 	public Task InitializeAsync() => Reset();

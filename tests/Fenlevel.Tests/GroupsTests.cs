@@ -139,6 +139,19 @@ public class GroupsTests(AppFixture app)
 		await app.WaitFor("LoginSignupPage");
 	}
 
+	[Fact]
+	public async Task Saving_the_profile_stores_the_first_name_typed()
+	{
+		await SignIn("Cleo");
+		var vm = app.Get<ProfileManagerPageViewModel>();
+		await Run(() => vm.InitCommand.ExecuteAsync(null));
+
+		(vm.FirstName, vm.Nickname) = ("Cleopatra", "Clee");
+		await Run(vm.UpdateUser);
+		var user = await app.Get<IApiClient>().GetUser();
+		Assert.Equal(("Cleopatra", "Clee"), (user.Name, user.Nickname));
+	}
+
 	async Task<string> NewUser(string given)
 	{
 		var email = $"{given.ToLowerInvariant()}-{Guid.NewGuid():N}@mail.example";

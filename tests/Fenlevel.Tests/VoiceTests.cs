@@ -162,6 +162,28 @@ public class VoiceTests(AppFixture app)
 		Assert.Equal("Carol", names.OrderBy(n => m.MatchRatingCompute("Carl", n)).First());
 	}
 
+	[Fact]
+	public async Task A_flic_click_with_no_group_page_listening_toggles_mute_and_the_click_goes_on()
+	{
+		var (vm, group) = await GroupManager(paid: true);
+		var button = await PairedButton();
+		await Run(() => vm.ActivateDeactivateGroupCommand.ExecuteAsync(group));
+		await Until(Sdk.IsLive);
+		// The group manager page is left (e.g. for the dashboard): nothing listens to the mute any more.
+		await Run(() => { vm.Unsubscribe(); return Task.CompletedTask; });
+		var muted = Sdk.IsMuted();
+		// Added after the conference manager's handler, it gets the click only if that one doesn't throw.
+		var clicked = new List<string>();
+		app.Get<IFLICService>().AddButtonClickHandler(clicked.Add);
+
+		Assert.True(Flic2Device.Press(button));
+		await Until(() => clicked.Count > 0);
+		app.Get<IFLICService>().RemoveButtonClickHandler(clicked.Add);
+		Assert.NotEqual(muted, Sdk.IsMuted());
+
+		await Leave(() => { }, vm);
+	}
+
 	// ---- helpers ----
 
 	/// <summary>A new signed-in user with a group of their own, paid or not, on the group manager.</summary>

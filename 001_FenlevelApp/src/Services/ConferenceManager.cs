@@ -379,7 +379,7 @@ namespace Fenlevel.App.Services
         {            
             this.IsMuted = !IsMuted;
             FentetiaService.Mute(null, this.IsMuted);
-            this.MuteUpdated.Invoke(this, FentetiaService.IsMuted());
+            this.MuteUpdated?.Invoke(this, FentetiaService.IsMuted());
         }
 
         private void CreateConferenceFailed(string error)

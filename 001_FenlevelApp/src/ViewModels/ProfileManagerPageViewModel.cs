@@ -180,10 +180,9 @@ public partial class ProfileManagerPageViewModel : BaseViewModel
         
         await PopupNavigation.PushAsync(new LoadingPopup("Updating profile..."));
         
-        // Sends Name as the first name and Email as the username; the displayed Name property is
-        // then overwritten by the refetch below.
+        // Sends Email as the username; the header's Name is then set anew by the refetch below.
         await ApiClient.UpdateUser(new UserWrite {
-            Name= Name,
+            Name= FirstName,
             Surname=LastName,
             Nickname=Nickname,
             Phone=Phone,

@@ -592,8 +592,10 @@ public partial class TestPageViewModel
 
     public async Task ConfigureFlic()
     {
-
-
+        FLICService.AddButtonClickHandler(OnButtonClicked);
+        FLICService.AddButtonDoubleClickHandler(OnButtonDoubleClicked);
+        FLICService.AddButtonsUpdatedHandler(OnButtonsUpdated);
+        SubscribeForSpeechToText();
     }
 
 
