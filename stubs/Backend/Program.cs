@@ -1,5 +1,5 @@
 // Stand-in for the app's backend server: one in-memory process on 127.0.0.1 serving the REST API
-// (Api.cs) and the sign-in service's endpoints (Cognito*.cs).
+// (Api.cs), the sign-in service's endpoints (Cognito*.cs) and the voice service (Voice.cs).
 using Backend;
 
 public partial class Program
@@ -17,6 +17,7 @@ public partial class Program
             builder.WebHost.UseUrls("http://127.0.0.1:5080");
         builder.Services.AddSingleton<CognitoPool>();
         builder.Services.AddSingleton<Store>();
+        builder.Services.AddSingleton<VoiceService>();
 
         var app = builder.Build();
         var pool = app.Services.GetRequiredService<CognitoPool>();
@@ -24,6 +25,7 @@ public partial class Program
         pool.SignedUp += store.AddUser;
         app.MapCognito();
         app.MapApi();
+        app.MapVoice();
         return app;
     }
 }

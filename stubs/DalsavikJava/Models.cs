@@ -68,14 +68,13 @@ public sealed class ParticipantInfo
 [JavaSideClass("com/dalsavik/sdk/models/Participant")]
 public sealed class Participant
 {
-	internal Participant(DalsavikWrapper session, ParticipantInfo info)
+	internal Participant(string id, ParticipantInfo info)
 	{
-		Session = session;
+		this.id = id;
 		this.info = info;
 	}
 
-	internal readonly DalsavikWrapper Session;
-	internal readonly string id = Guid.NewGuid().ToString();
+	internal readonly string id;
 	internal ParticipantInfo info;
 	internal ConferenceParticipantStatus status = ConferenceParticipantStatus.CONNECTING;
 	internal bool Muted;
@@ -91,17 +90,17 @@ public sealed class Participant
 [JavaSideClass("com/dalsavik/sdk/models/Conference")]
 public sealed class Conference
 {
-	internal Conference(string alias) => this.alias = alias;
+	internal Conference(string id, string alias)
+	{
+		this.id = id;
+		this.alias = alias;
+	}
 
-	internal readonly string id = Guid.NewGuid().ToString();
+	internal readonly string id;
 	internal readonly string alias;
-	internal readonly List<Participant> Members = new();
+	internal List<Participant> Members = new();   // replaced whole by the wrapper, as the service answers
 
 	public string getId() => id;
 	public string getAlias() => alias;
-	public System.Collections.IList getParticipants()
-	{
-		lock (VoiceService.Gate)
-			return new List<object>(Members);
-	}
+	public System.Collections.IList getParticipants() => new List<object>(Members);
 }

@@ -20,6 +20,7 @@ public sealed class AppFixture : IAsyncLifetime
 		await Backend.StartAsync();
 		var url = Backend.Urls.First().TrimEnd('/');
 		Environment.SetEnvironmentVariable("AWS_ENDPOINT_URL", url);
+		Environment.SetEnvironmentVariable("DALSAVIK_SERVICE_URL", url);
 		// Every address the shipped settings give for this machine's server points at the test's server instead.
 		var settings = JsonNode.Parse(File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "appsettings.json")));
 		Redirect(settings, "", url);

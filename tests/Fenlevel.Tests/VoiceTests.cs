@@ -84,14 +84,18 @@ public class VoiceTests(AppFixture app)
 		await Run(() => vm.ActivateDeactivateGroupCommand.ExecuteAsync(group));
 		await Until(Sdk.IsLive);
 		var conference = group.Group.Id.ToString();
+		var seen = new List<Participant>(); // the others' joins and leaves, as this phone's SDK calls back
+		await Run(() => { Sdk.AddParticipantAddedHandler(seen.Add); Sdk.AddParticipantUpdatedHandler(seen.Add); return Task.CompletedTask; });
 		var (bob, toBob) = Other("Bob", conference);
 		var (carol, _) = Other("Carol", conference);
 		Participant P(string name) => Sdk.GetCommonParticipants().Single(p => p.Name == name);
+		await Until(() => seen.Any(p => p.Name == "Bob") && seen.Any(p => p.Name == "Carol"));
 
 		Assert.True(Flic2Device.Press(button, hold: true));
 		await Until(() => SpeechRecognizer.Hear("Bob"));
 		await Until(() => { lock (toBob) return toBob.Any(m => m.Command == ConferenceCommand.START_PRIVATE_CALL); });
 		lock (toBob) Assert.Equal(P("Bob").Id, toBob.Last().Data[ConferenceMessage.ParticipantB]);
+		lock (toBob) Assert.Equal(P("Vic").Id, toBob.Last().Data[ConferenceMessage.ParticipantA]);
 		await Until(() => !Sdk.IsAudioReceivingFrom(P("Carol")));
 		Assert.True(Sdk.IsAudioReceivingFrom(P("Bob")));
 
@@ -104,13 +108,14 @@ public class VoiceTests(AppFixture app)
 		void BobSends(ConferenceCommand command) => bob.SendCommand(bob.GetCurrentConferenceId(), System.Text.Json.JsonSerializer.Serialize(new ConferenceMessage
 			{ Command = command, Data = new() { [ConferenceMessage.ParticipantA] = P("Bob").Id, [ConferenceMessage.ParticipantB] = P("Carol").Id } }), _ => { }, _ => { });
 		BobSends(ConferenceCommand.START_PRIVATE_CALL);
-		await Until(() => !Sdk.IsAudioTransmitting(me));
-		Assert.False(Sdk.IsAudioReceivingFrom(P("Bob")));
+		await Until(() => !Sdk.IsAudioReceivingFrom(P("Bob")));
+		Assert.False(Sdk.IsAudioTransmitting(me));
 		// Bob's stop, received as a new message, ends that call here too.
 		BobSends(ConferenceCommand.STOP_PRIVATE_CALL);
 		await Until(() => Sdk.IsAudioTransmitting(me) && Sdk.IsAudioReceivingFrom(P("Bob")));
 
 		bob.Close(_ => { }, _ => { });
+		await Until(() => seen.Any(p => p.Name == "Bob" && p.Status == "LEFT"));
 		carol.Close(_ => { }, _ => { });
 		await Leave(() => { }, vm);
 	}
@@ -192,7 +197,7 @@ public class VoiceTests(AppFixture app)
 		return (vm, vm.Groups.Single(g => g.Group.Id == group.Id));
 	}
 
-	/// <summary>Another user of the voice service in this process, joined to the conference, with the commands it receives.</summary>
+	/// <summary>Another phone: a wrapper of its own on the test's voice service, joined to the conference, with the commands it receives.</summary>
 	static (DalsavikSDK, List<ConferenceMessage>) Other(string name, string conference)
 	{
 		var other = new DalsavikSDK();
