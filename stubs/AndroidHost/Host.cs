@@ -244,6 +244,9 @@ public static class Host
 			case Editor ed:
 				text.AppendLine($"{pad}[{Add(ed)}] editor {ed.Placeholder}: {ed.Text}");
 				return;
+			case SearchBar sb:
+				text.AppendLine($"{pad}[{Add(sb)}] search {sb.Placeholder}: {sb.Text}");
+				return;
 			case Switch sw:
 				text.AppendLine($"{pad}[{Add(sw)}] switch {(sw.IsToggled ? "on" : "off")}");
 				return;
@@ -298,7 +301,7 @@ public static class Host
 		{
 			Button b => string.Equals(b.Text?.Trim(), target, StringComparison.OrdinalIgnoreCase),
 			ImageButton ib => ib.AutomationId == target,
-			Entry e => string.Equals(e.Placeholder?.Trim(), target, StringComparison.OrdinalIgnoreCase),
+			InputView e => string.Equals(e.Placeholder?.Trim(), target, StringComparison.OrdinalIgnoreCase),
 			Label l => string.Equals(l.Text?.Trim(), target, StringComparison.OrdinalIgnoreCase),
 			SwipeItem s => string.Equals(s.Text?.Trim(), target, StringComparison.OrdinalIgnoreCase),
 			_ => false,
@@ -310,13 +313,16 @@ public static class Host
 		Screen();
 		switch (Find(target))
 		{
+			case VisualElement { IsEnabled: false }: break;
 			case Button b: ((IButtonController)b).SendClicked(); break;
 			case ImageButton ib: ((IButtonController)ib).SendClicked(); break;
 			case Switch sw: sw.IsToggled = !sw.IsToggled; break;
 			case CheckBox cb: cb.IsChecked = !cb.IsChecked; break;
 			case SwipeItem s: ((Microsoft.Maui.ISwipeItem)s).OnInvoked(); break;
 			case (ItemsView items, object item):
-				if (items is SelectableItemsView selectable) selectable.SelectedItem = item;
+				if (items is SelectableItemsView { SelectionMode: SelectionMode.Multiple } many)
+					many.UpdateSelectedItems(many.SelectedItems.Contains(item) ? many.SelectedItems.Where(i => i != item).ToList() : [.. many.SelectedItems, item]);
+				else if (items is SelectableItemsView selectable) selectable.SelectedItem = item;
 				break;
 			case View v:
 				foreach (var tap in v.GestureRecognizers.OfType<TapGestureRecognizer>())
@@ -333,6 +339,7 @@ public static class Host
 		Screen();
 		switch (Find(target))
 		{
+			case SearchBar search: search.Text = text; ((ISearchBarController)search).OnSearchButtonPressed(); break;
 			case InputView input: input.Text = text; break;
 			default: throw new InvalidOperationException($"'{target}' takes no text");
 		}

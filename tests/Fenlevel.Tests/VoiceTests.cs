@@ -17,7 +17,7 @@ using static Fenlevel.Tests.Wait;
 
 namespace Fenlevel.Tests;
 
-/// <summary>Voice conferences per group over the voice SDK binding and its in-process stand-in.</summary>
+/// <summary>Voice conferences per group over the voice SDK binding and the voice service in stubs/Backend.</summary>
 [Collection("App")]
 public class VoiceTests(AppFixture app)
 {
@@ -79,6 +79,8 @@ public class VoiceTests(AppFixture app)
 		Assert.True(Flic2Device.Press(button));
 		await Until(() => Sdk.IsMuted() != muted);
 		Assert.Equal(Sdk.IsMuted(), Manager.IsMuted);
+		Assert.True(Flic2Device.Press(button));
+		await Until(() => Sdk.IsMuted() == muted && vm.MuteIcon == (muted ? "\uDB80\uDF6D" : "\uDB80\uDF6C")); // set after the spoken "Muted"/"Unmuted"
 
 		await Leave(() => { }, vm);
 	}
@@ -112,6 +114,7 @@ public class VoiceTests(AppFixture app)
 
 		// Bob starts a private call with Carol: this user, outside it, stops its audio.
 		var me = Sdk.GetCommonParticipants().Single(p => p.Name != "Bob" && p.Name != "Carol");
+		if (Manager.IsMuted) await Run(() => { Manager.ToggleMuted(); return Task.CompletedTask; });
 		void BobSends(ConferenceCommand command) => bob.SendCommand(bob.GetCurrentConferenceId(), System.Text.Json.JsonSerializer.Serialize(new ConferenceMessage
 			{ Command = command, Data = new() { [ConferenceMessage.ParticipantA] = P("Bob").Id, [ConferenceMessage.ParticipantB] = P("Carol").Id } }), _ => { }, _ => { });
 		BobSends(ConferenceCommand.START_PRIVATE_CALL);
