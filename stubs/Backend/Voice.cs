@@ -69,10 +69,11 @@ public class VoiceService
         }
     }
 
-    public object Get(string key)
+    /// <summary>The conference, with the commands sent to it after the first <paramref name="after"/> (none when not asked).</summary>
+    public object Get(string key, int? after)
     {
         lock (gate)
-            return Find(key) is { } conference ? Snapshot(conference) : null;
+            return Find(key) is { } conference ? Snapshot(conference, after) : null;
     }
 
     public object Join(string key, string id)
@@ -114,16 +115,10 @@ public class VoiceService
         }
     }
 
-    /// <summary>The commands sent to the conference after the first <paramref name="after"/>.</summary>
-    public List<VoiceCommand> Commands(string key, int after)
-    {
-        lock (gate)
-            return Find(key)?.Commands.Skip(after).ToList();
-    }
-
     VoiceConference Find(string key) => conferences.FirstOrDefault(c => c.Id == key || c.Alias == key);
 
-    object Snapshot(VoiceConference c) => new { c.Id, c.Alias, Participants = c.Members.Select(id => sessions[id]).ToList(), Sent = c.Commands.Count };
+    object Snapshot(VoiceConference c, int? after = null) => new { c.Id, c.Alias, Participants = c.Members.Select(id => sessions[id]).ToList(),
+        Sent = c.Commands.Count, Commands = c.Commands.Skip(after ?? c.Commands.Count).ToList() };
 }
 
 public static class Voice
@@ -139,11 +134,10 @@ public static class Voice
             var (conference, created) = v.Create(alias);
             return created ? Results.Created((string)null, conference) : Results.Ok(conference);
         });
-        voice.MapGet("/conferences/{key}", (VoiceService v, string key) => Found(v.Get(key)));
+        voice.MapGet("/conferences/{key}", (VoiceService v, string key, int? after) => Found(v.Get(key, after)));
         voice.MapPut("/conferences/{key}/participants/{id}", (VoiceService v, string key, string id) => Found(v.Join(key, id)));
         voice.MapDelete("/conferences/{key}/participants/{id}", (VoiceService v, string key, string id) => Done(v.Leave(key, id)));
         voice.MapPost("/conferences/{key}/commands", (VoiceService v, string key, VoiceCommand body) => Done(v.Send(key, body)));
-        voice.MapGet("/conferences/{key}/commands", (VoiceService v, string key, int after) => Found(v.Commands(key, after)));
     }
 
     static IResult Found<T>(T value) where T : class => value == null ? Results.NotFound() : Results.Ok(value);

@@ -185,7 +185,7 @@ public sealed class DalsavikWrapper
 
 	record ParticipantState(string Id, string? Name, string? ExternalId, string? AvatarUrl, string Status, bool Muted, bool AudioStarted,
 		bool OutputMuted, List<string> Stopped, List<string> MutedParticipants);
-	record ConferenceState(string Id, string Alias, List<ParticipantState> Participants, int Sent);
+	record ConferenceState(string Id, string Alias, List<ParticipantState> Participants, int Sent, List<Command> Commands);
 	record Command(string From, string Message);
 
 	static HttpResponseMessage Send(HttpMethod method, string path, object? body = null)
@@ -283,10 +283,9 @@ public sealed class DalsavikWrapper
 			{
 				Thread.Sleep(100);
 				if (conference != conf) return;
-				var state = Read<ConferenceState>(Send(HttpMethod.Get, $"conferences/{conf.id}"));
-				var commands = Read<List<Command>>(Send(HttpMethod.Get, $"conferences/{conf.id}/commands?after={sent}"));
-				if (state == null || commands == null || conference != conf) return;
-				sent += commands.Count;
+				var state = Read<ConferenceState>(Send(HttpMethod.Get, $"conferences/{conf.id}?after={sent}"));
+				if (state == null || conference != conf) return;
+				sent = state.Sent;
 				Update(conf, state);
 				var now = Others();
 				var me = local?.info.name;
@@ -306,7 +305,7 @@ public sealed class DalsavikWrapper
 					main.Post(() => Notify("participantUpdated", ParticipantSig, p, conf));
 				}
 				seen = now;
-				foreach (var c in commands.Where(c => c.From != local?.id))
+				foreach (var c in state.Commands.Where(c => c.From != local?.id))
 				{
 					lock (known) Console.WriteLine($"[voice] {me} receives command from {known.GetValueOrDefault(c.From)?.info.name}: {c.Message}");
 					main.Post(() => { if (commandCallback != null) JavaSide.Call(commandCallback, "messageReceived", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)V", c.From, conf.id, c.Message); });
