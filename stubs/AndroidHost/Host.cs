@@ -347,6 +347,16 @@ public static class Host
 		return Task.CompletedTask;
 	});
 
+	/// <summary>The keyboard's return key on an entry: its Completed event and its ReturnCommand, as Android's editor action.</summary>
+	public static Task Enter(string target) => Main.RunAsync(() =>
+	{
+		Screen();
+		if (Find(target) is not Entry entry) throw new InvalidOperationException($"'{target}' has no return key");
+		((IEntryController)entry).SendCompleted();
+		_actions.Clear();
+		return Task.CompletedTask;
+	});
+
 	public static Task Back() => Main.RunAsync(async () =>
 	{
 		if (MopupService.Instance.PopupStack.Count > 0) await MopupService.Instance.PopAsync();

@@ -5,7 +5,7 @@ Host.LineShown += line => Console.WriteLine(line);
 await Host.Start();
 await Task.Delay(1500);
 Console.WriteLine(await Host.Main.RunAsync(() => Task.FromResult(Host.Screen())));
-Console.WriteLine("commands: tap N|TEXT, type N|TEXT VALUE, answer TEXT, back, go ROUTE, show, offline on|off, quit" + Commands.Help);
+Console.WriteLine("commands: tap N|TEXT, type N|TEXT VALUE, enter N|TEXT, answer TEXT, back, go ROUTE, show, offline on|off, quit" + Commands.Help);
 
 string line;
 while ((line = Console.ReadLine()) != null)
@@ -21,6 +21,7 @@ while ((line = Console.ReadLine()) != null)
 				return;
 			case "tap": await Host.Tap(string.Join(' ', words[1..])); break;
 			case "type": await Host.Type(words[1], words.Length > 2 ? words[2] : ""); break;
+			case "enter": await Host.Enter(string.Join(' ', words[1..])); break;
 			case "answer": if (!Host.Answer(string.Join(' ', words[1..]))) Console.WriteLine("nothing to answer"); break;
 			case "back": await Host.Back(); break;
 			case "go": await Host.Main.RunAsync(() => Shell.Current.GoToAsync(words[1])); break;

@@ -92,6 +92,39 @@ public class AuthTests(AppFixture app) : IAsyncLifetime
 		await SignIn(NewUser(), "Wrong1!x", "Login failed!");
 	}
 
+	[Fact]
+	public async Task On_the_test_page_the_return_key_changes_the_signed_in_users_password_and_only_the_new_one_signs_in()
+	{
+		var email = NewUser();
+		await Host.Tap("SIGN IN");
+		await SignIn(email, Password);
+		await app.WaitFor("== MainPage");
+		await Host.Main.RunAsync(() => app.Get<INavigationService>().NavigateToAsync("TestPage"));
+		await app.WaitFor($"Welcome {email}");
+		await Host.Type("Enter current password", "Wrong1!x");
+		await Host.Type("Enter new password", "Changed3#");
+		await Host.Enter("Enter new password");
+		await Until(s => s.Contains("Failed"));
+		await Host.Type("Enter current password", Password);
+		await Host.Enter("Enter new password");
+		await Until(s => s.Contains("Password changed"));
+
+		await Host.Back();
+		var menu = Regex.Match(await Until(s => s.Contains("menu_button.png")), @"\[(\d+)\] button File: menu_button.png");
+		await Host.Tap(menu.Groups[1].Value);
+		await Host.Tap("Log out");
+		await app.WaitFor("== LoginSignupPage");
+		await Host.Tap("SIGN IN");
+		await SignIn(email, Password, "Login failed!");
+		await SignIn(email, "Changed3#");
+		await app.WaitFor("== MainPage");
+		// The page's handlers stay for the rest of the app's run; a new run starts without them.
+		CommunityToolkit.Mvvm.Messaging.WeakReferenceMessenger.Default.UnregisterAll(app.Get<Fenlevel.App.ViewModels.TestPageViewModel>());
+		await Host.Stop();
+		await Host.Start(app.DataDir);
+		await Until(s => s.Contains("== MainPage") || s.Contains("ScanningButtonsPopup"));
+	}
+
 	public Task InitializeAsync() => SignedOut();
 
 	public Task DisposeAsync() => SignedOut();

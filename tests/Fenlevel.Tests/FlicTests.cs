@@ -110,7 +110,7 @@ public class FlicTests(AppFixture app) : IAsyncLifetime
 	public async Task On_the_test_page_the_buttons_are_counted_a_click_toggles_its_conferences_mute_and_speech_shows_the_text()
 	{
 		var vm = Host.Get<TestPageViewModel>();
-		// As TestPage's first OnAppearing does (on net10.0 it stops before, at the camera permission).
+		// As TestPage's first OnAppearing does.
 		await Run(vm.ConfigureFlic);
 		var uuid = await Pair();
 		await Until(() => vm.ActiveButtons == "Active Buttons :1");

@@ -5,6 +5,7 @@ using CommunityToolkit.Mvvm.Messaging;
 using Google.Android.Material.Card;
 using Fenlevel.App.Services;
 using Fenlevel.App.Services.ApiClient;
+using Fenlevel.App.Services.Authentication;
 using Fenlevel.App.Services.Fentetia;
 using Fenlevel.App.Services.Flic2;
 using Fenlevel.App.Services.SpeechToText;
@@ -22,6 +23,7 @@ public partial class TestPageViewModel
     public IFentetiaService FentetiaService;
     public ISpeechToText SpeechToTextService;
     public IConferenceManager ConferenceManager;
+    public IAuthenticationService AuthenticationService;
     private readonly IApiClient _apiClient;
 
     /// <summary>
@@ -61,11 +63,12 @@ public partial class TestPageViewModel
     [ObservableProperty]
     private bool startSpeechEnabled = true;
 
-    public TestPageViewModel(IFLICService service, IFentetiaService fentetiaService, ISpeechToText speechToTextService, IApiClient apiClient, IAudioManager audioManager, IConferenceManager conferenceManager)
+    public TestPageViewModel(IFLICService service, IFentetiaService fentetiaService, ISpeechToText speechToTextService, IApiClient apiClient, IAudioManager audioManager, IConferenceManager conferenceManager, IAuthenticationService authenticationService)
     {
         FLICService = service;
         FentetiaService = fentetiaService;
         ConferenceManager = conferenceManager;
+        AuthenticationService = authenticationService;
         SpeechToTextService = speechToTextService;
         _apiClient = apiClient;
         Email = "email";

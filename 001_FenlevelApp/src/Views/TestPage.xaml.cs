@@ -28,6 +28,7 @@ public partial class TestPage : global::Microsoft.Maui.Controls.ContentPage
             ViewModel.InitFentetia();
             startup = false;
         }
+        ViewModel.Email = ViewModel.AuthenticationService.Email;
         ViewModel.RefreshScreen();
         base.OnAppearing();
     }
