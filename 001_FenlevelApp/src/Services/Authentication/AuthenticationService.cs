@@ -49,10 +49,6 @@ namespace Fenlevel.App.Services.Authentication
 
         public async Task<(bool success, string errorMessage)> ChangePasswordForLoggedInUserAsync(string email, string currentPassword, string newPassword)
         {
-            // Any previous session details are cleared before the password is checked, so a failed
-            // change still leaves no tokens in memory.
-            _authDetails = new AuthDetails();
-
             try
             {
                 // Create an anonymous AWS credential
