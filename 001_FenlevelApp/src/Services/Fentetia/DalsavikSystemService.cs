@@ -30,7 +30,7 @@ namespace Fenlevel.App.Services.Fentetia
     /// <summary>
     /// This class represents the persistent service
     /// </summary>
-    [Service(Exported = true, Name = "com.brinevia.fenlevel.DalsavikSystemService", ForegroundServiceType = Android.Content.PM.ForegroundService.TypeCamera | Android.Content.PM.ForegroundService.TypeMicrophone, Enabled = true)]
+    [Service(Exported = false, Name = "com.brinevia.fenlevel.DalsavikSystemService", ForegroundServiceType = Android.Content.PM.ForegroundService.TypeCamera | Android.Content.PM.ForegroundService.TypeMicrophone, Enabled = true)]
     public class DalsavikSystemService : Service
     {
         // This is the ID of the notification that runs on our persistent service.  We don't need to access it for anything. 
