@@ -78,13 +78,13 @@ namespace Fenlevel.App.Services.Fentetia
         }
 
         /// <summary>
-        /// Unlike ConvertConference, this reads p0.Info without a null check, so a participant with
-        /// no Info throws here.
+        /// Like ConvertConference, this tolerates a participant with no Info, yielding empty name
+        /// and external id.
         /// </summary>
         private static (Services.Fentetia.Participant, Services.Fentetia.Conference) Convert(Com.Dalsavik.Sdk.Models.Participant p0, Com.Dalsavik.Sdk.Models.Conference p1)
         {
             // ParticipantInfo is always passed as an empty string on this path.
-            var participant = new Services.Fentetia.Participant(p0.Id, p0.Status.ToString(), "", p0.Info.Name, p0.Info.ExternalId);
+            var participant = new Services.Fentetia.Participant(p0.Id, p0.Status.ToString(), "", p0.Info?.Name ?? "", p0.Info?.ExternalId ?? "");
             var conference = ConvertConference(p1);
             return (participant, conference);
         }
