@@ -16,14 +16,23 @@ namespace Fenlevel.App.Services.Fentetia
             this.handle1 = handle1;
         }
         /// <summary>
-        /// async void: an exception from the refresh function is not returned to the SDK, so
-        /// neither Ok nor Error is called.
+        /// async void: an exception from the refresh function is caught and reported to the
+        /// SDK through Error.
         /// </summary>
         public async void OnRequired(bool p0, IDalsavikTokenCallback p1)
         {
-            var token = await handle1.Invoke();
-            // An empty token is reported as an error; a null token throws on Length.
-            if (token.Length > 0)
+            string token;
+            try
+            {
+                token = await handle1.Invoke();
+            }
+            catch (System.Exception)
+            {
+                p1.Error(new Throwable());
+                return;
+            }
+            // An empty or null token is reported as an error.
+            if (!string.IsNullOrEmpty(token))
             {
                 p1.Ok(token);
             }
