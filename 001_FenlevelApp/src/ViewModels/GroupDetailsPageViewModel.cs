@@ -35,6 +35,7 @@ namespace Fenlevel.App.ViewModels
 		IAudioPlayer audioPlayerJoinedGroup;
 		IAudioPlayer audioPlayerLeftGroup;
 		readonly ResourceDictionary resourceDictionary;
+		bool isDeactivating;
 
 		public Group Group { get; set; }
 		private User User { get; set; }
@@ -155,6 +156,7 @@ namespace Fenlevel.App.ViewModels
 			{
 				// The loading popup stays up until the status handler receives a Left-type event
 				// and pops it.
+				isDeactivating = true;
 				await PopupNavigation.PushAsync(new LoadingPopup("Deactivating group..."));
 				ConferenceManager.LeaveConference();
 				return;
@@ -187,6 +189,7 @@ namespace Fenlevel.App.ViewModels
 					await NavigationService.NavigateToAsync("SubscribeManagerPage");
 				return;
 			}
+			User ??= await Task.Run(async () => await ApiClient.GetUser());
 			// Popped by the status handler on Joined or Error.
 			await PopupNavigation.PushAsync(new LoadingPopup("Activating group..."));
 			// The nickname is preferred as the display name; the plain name is used when no
@@ -363,6 +366,7 @@ namespace Fenlevel.App.ViewModels
 			{
 				// Leaving is done by removing the current user from the group, then the page is
 				// closed.
+				User ??= await Task.Run(async () => await ApiClient.GetUser());
 				await Task.Run(async () => await RemoveGroupMember(User.Id));
 				await NavigationService.PopAsync();
 			});
@@ -429,6 +433,7 @@ namespace Fenlevel.App.ViewModels
 			// response.
 			Members.Clear();
 			var response = await ApiClient.GetGroupMembers(Group.Id);
+			User ??= await ApiClient.GetUser();
 			// Admin status is recomputed on every load from the server list, so granting or
 			// revoking rights takes effect on the next refresh.
 			IsAdmin = response.Any(m => m.Id == User.Id && m.GroupStatus == MemberGroupStatus.Admin);
@@ -487,12 +492,16 @@ namespace Fenlevel.App.ViewModels
 				case ConferenceStatus.Ended:
 				case ConferenceStatus.Destroyed:
 					// Left, Ended and Destroyed all reset the screen the same way and close the
-					// "Deactivating group..." popup.
+					// "Deactivating group..." popup when one was pushed.
 					MainThread.BeginInvokeOnMainThread(async () =>
 					{
 						IsActive = false;
 						ActivateText = "Not Active";
-						await PopupNavigation.PopAsync();
+						if (isDeactivating)
+						{
+							isDeactivating = false;
+							await PopupNavigation.PopAsync();
+						}
 						audioPlayerLeftGroup.Play();
 					});
 					break;
