@@ -311,6 +311,8 @@ public partial class GroupManagerPageViewModel : BaseViewModel
             return;
         }
 
+        User ??= await Task.Run(async () => await ApiClient.GetUser());
+
         // The Joined or Error status handler closes this popup once the conference reports back.
         await PopupNavigation.PushAsync(new LoadingPopup("Activating group..."));
 
