@@ -208,14 +208,21 @@ namespace Fenlevel.App.ViewModels
                 return;
             }
             IsEnabled = false;
-            // Loading is queued on the main thread and not awaited, so the refresh flags below are
-            // reset before the notifications arrive.
-            Device.BeginInvokeOnMainThread(async () =>
+            // Loading is awaited, so the refresh flags below are reset once the notifications
+            // arrive or loading fails.
+            try
             {
                 await LodaNotifications();
-            });
-            IsRefreshing = false;
-            IsEnabled = true;
+            }
+            catch (Exception)
+            {
+                await ToastHelper.ShowToast("Unable to load notifications.");
+            }
+            finally
+            {
+                IsRefreshing = false;
+                IsEnabled = true;
+            }
         }
 
         private async Task AcceptGroupInvitation(Message generatedMessage)
