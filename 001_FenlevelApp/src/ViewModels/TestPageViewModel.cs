@@ -117,8 +117,8 @@ public partial class TestPageViewModel
         Busy = true;
         // The short delay gives the UI a chance to show Busy before the request starts.
         await Task.Delay(100);
-        // Email and both passwords must be non-null, because Trim is called on each.
-        bool changePassword = await _apiClient.ChangePasswordForLoggedInUser(Email.Trim(), CurrentPassword.Trim(), NewPassword.Trim());
+        // Email and both passwords are trimmed; a null value is sent as an empty string.
+        bool changePassword = await _apiClient.ChangePasswordForLoggedInUser((Email ?? string.Empty).Trim(), (CurrentPassword ?? string.Empty).Trim(), (NewPassword ?? string.Empty).Trim());
         Busy = false;
         if (changePassword)
         {
@@ -308,12 +308,11 @@ public partial class TestPageViewModel
 
         ConferenceMessages.Add(lastMessage);
 
-        // A stop message removes every stored message whose Data is the same dictionary instance.
-        // Dictionary equality here is by reference, so a stop built from
-        // CurrentPrivateConference.Data removes the matching start entry too.
+        // A stop message removes every stored message with the same ParticipantA/ParticipantB
+        // pair, so the matching start entry is removed too.
         foreach (var itemToRemove in ConferenceMessages.Where(x => x.Command == ConferenceCommand.STOP_PRIVATE_CALL).ToList())
         {
-            ConferenceMessages.RemoveAll(x => x.Data == itemToRemove.Data);
+            ConferenceMessages.RemoveAll(x => !x.Data.Except(itemToRemove.Data).Any());
         }
 
         var participants = FentetiaService.GetCommonParticipants();
@@ -379,11 +378,17 @@ public partial class TestPageViewModel
                 var partA = participants.Where(x => x.Id == confMsg.Data[ConferenceMessage.ParticipantA]).FirstOrDefault();
                 var partB = participants.Where(x => x.Id == confMsg.Data[ConferenceMessage.ParticipantB]).FirstOrDefault();
 
-                ConferenceStatusStr += $"StopAudio2 for: {partA.Name} {partA.Id} \n";
-                await StopAudioForParticipant(partA);
+                if (partA != null)
+                {
+                    ConferenceStatusStr += $"StopAudio2 for: {partA.Name} {partA.Id} \n";
+                    await StopAudioForParticipant(partA);
+                }
 
-                ConferenceStatusStr += $"StopAudio2 for: {partB.Name} {partB.Id} \n";
-                await StopAudioForParticipant(partB);
+                if (partB != null)
+                {
+                    ConferenceStatusStr += $"StopAudio2 for: {partB.Name} {partB.Id} \n";
+                    await StopAudioForParticipant(partB);
+                }
             }
         }
     }
