@@ -8,7 +8,7 @@ namespace Com.Dalsavik.Audio2.Devices.Description
     /// argument.
     /// </summary>
     [Register("com/dalsavik/audio2/devices/description/IMediaDeviceConnectionState", "", "Com.Dalsavik.Audio2.Devices.Description.IMediaDeviceConnectionStateInvoker")]
-    public interface IMediaDeviceConnectionState : IJavaObject, IDisposable, global::Java.Interop.IJavaPeerable
+    public partial interface IMediaDeviceConnectionState : IJavaObject, IDisposable, global::Java.Interop.IJavaPeerable
     {
 
         /// <summary>
