@@ -447,11 +447,11 @@ namespace Com.Dalsavik.Sdk.Models
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.dalsavik.sdk.models']/class[@name='Conference']/method[@name='setMetadata' and count(parameter)=1 and parameter[1][@type='java.util.Map&lt;java.lang.String, T&gt;']]"
-			[global::Android.Runtime.Register ("setMetadata", "(Ljava/util/HashMap;)V", "GetSetMetadata_Ljava_util_HashMap_Handler")]
+			[global::Android.Runtime.Register ("setMetadata", "(Ljava/util/Map;)V", "GetSetMetadata_Ljava_util_HashMap_Handler")]
 			set {
-				// The Java setter's signature takes java.util.HashMap, while the getter returns
-				// java.util.Map. The handle built below has to satisfy the HashMap parameter.
-				const string __id = "setMetadata.(Ljava/util/HashMap;)V";
+				// The Java setter's signature takes java.util.Map, as the getter returns
+				// java.util.Map. The handle built below has to satisfy the Map parameter.
+				const string __id = "setMetadata.(Ljava/util/Map;)V";
 				// The handle is created before the try block. The finally block then always
 				// deletes exactly the reference made here.
 				IntPtr native_value = global::Android.Runtime.JavaDictionary<string, global::Java.Lang.Object>.ToLocalJniHandle (value);
