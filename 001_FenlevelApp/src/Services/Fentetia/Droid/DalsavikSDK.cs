@@ -230,11 +230,12 @@ namespace Fenlevel.App.Services.Fentetia.Droid
         /// <returns> returns an object of type participant </returns>
         public Participant ConvertToCommon(Com.Dalsavik.Sdk.Models.Participant participant)
         {
-            // ParticipantType fills the ParticipantInfo slot here; Info must be non-null.
+            // ParticipantType fills the ParticipantInfo slot here; missing Info yields empty name
+            // and external id.
             return new Participant(participant.Id, participant.Status.ToString(),       
                                    participant.ParticipantType().ToString(),
-                                   participant.Info.Name,
-                                   participant.Info.ExternalId);
+                                   participant.Info?.Name ?? "",
+                                   participant.Info?.ExternalId ?? "");
         }
 
         /// <summary>
