@@ -2,6 +2,7 @@ using System.Reflection;
 using System.Text.RegularExpressions;
 using Fenlevel.AndroidHost;
 using Fenlevel.App.Services;
+using Fenlevel.App.Services.ApiClient;
 using Fenlevel.App.Services.Authentication;
 using Microsoft.Maui.Storage;
 using Mopups.Services;
@@ -101,15 +102,25 @@ public class AuthTests(AppFixture app) : IAsyncLifetime
 		await app.WaitFor("== MainPage");
 		await Host.Main.RunAsync(() => app.Get<INavigationService>().NavigateToAsync("TestPage"));
 		await app.WaitFor($"Welcome {email}");
-		await Host.Type("Enter current password", "Wrong1!x");
-		await Host.Type("Enter new password", "Changed3#");
+		// Nothing typed yet: the change fails and the page goes on.
 		await Host.Enter("Enter new password");
 		await Until(s => s.Contains("Failed"));
 		await Host.Type("Enter current password", Password);
+		await Host.Type("Enter new password", "Changed3#");
 		await Host.Enter("Enter new password");
 		await Until(s => s.Contains("Password changed"));
+		// The session stays signed in after a failed change and after this one.
+		Assert.Equal(email, (await app.Get<IApiClient>().GetUser())?.Email);
+		await Host.Type("Enter current password", "Wrong1!x");
+		await Host.Enter("Enter new password");
+		await Until(s => s.Contains("Failed"));
 
+		// The dashboard's menu takes taps once its notifications are loaded.
+		var dashboard = app.Get<Fenlevel.App.ViewModels.MainPageViewModel>();
+		var loaded = false;
+		dashboard.PropertyChanged += (_, e) => loaded |= e.PropertyName == nameof(dashboard.IsRefreshing) && !dashboard.IsRefreshing;
 		await Host.Back();
+		await Wait.Until(() => loaded && dashboard.IsEnabled);
 		var menu = Regex.Match(await Until(s => s.Contains("menu_button.png")), @"\[(\d+)\] button File: menu_button.png");
 		await Host.Tap(menu.Groups[1].Value);
 		await Host.Tap("Log out");

@@ -54,7 +54,11 @@ public class VoiceTests(AppFixture app)
 		var (vm, group) = await GroupManager(paid: true);
 		var details = app.Get<GroupDetailsPageViewModel>();
 		details.Group = group.Group;
-		await Run(async () => { await details.InitCommand.ExecuteAsync(null); details.Subscribe(); });
+		// Opened offline (the group manager's page stops listening, as on leaving it), the page loads
+		// no user; back online, activating still joins.
+		Host.Offline = true;
+		try { await Run(async () => { vm.Unsubscribe(); await details.InitCommand.ExecuteAsync(null); details.Subscribe(); }); }
+		finally { Host.Offline = false; }
 
 		await Run(() => details.ActivateDeactivateGroupCommand.ExecuteAsync(null));
 		await Until(() => Sdk.IsLive() && details.ActivateText == "Active");
@@ -63,6 +67,12 @@ public class VoiceTests(AppFixture app)
 		await Run(() => { details.ToggleMuteCommand.Execute(null); return Task.CompletedTask; });
 		Assert.False(Sdk.IsMuted());
 		Assert.False(Manager.IsMuted);
+
+		// Left from elsewhere while the group's menu is open: the page resets and the menu stays.
+		await Run(() => details.OpenGroupContextMenuCommand.ExecuteAsync(null));
+		await Run(() => { Manager.LeaveConference(); return Task.CompletedTask; });
+		await Until(() => !Sdk.IsOpen() && details.ActivateText == "Not Active");
+		Assert.Single(app.Get<IPopupNavigation>().PopupStack);
 
 		await Leave(details.UnSubscribe, vm);
 	}
