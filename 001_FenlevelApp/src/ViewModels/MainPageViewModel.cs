@@ -212,7 +212,7 @@ namespace Fenlevel.App.ViewModels
             // arrive or loading fails.
             try
             {
-                await LodaNotifications();
+                await LoadNotifications();
             }
             catch (Exception)
             {
@@ -239,7 +239,7 @@ namespace Fenlevel.App.ViewModels
         /// button is active, and an upgrade offer always goes last, its wording chosen by
         /// membership level.
         /// </summary>
-        private async Task LodaNotifications()
+        private async Task LoadNotifications()
         {
             ICollection<Message> messages = (await ApiClient.GetAllMessages()).Where(m => m.Status != MessageWriteStatus.Read).ToList();
             messages = await AutoHandleMessages(messages);
