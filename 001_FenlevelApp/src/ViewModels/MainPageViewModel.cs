@@ -269,8 +269,8 @@ namespace Fenlevel.App.ViewModels
                         break;
                 }
             }
-            string message1 = memberStatus == MemberStatus.Standard ? "Upgrade to Create Groups!" : "Upgrade to increase group size!";
-            this.Notifications.Add(new NotificationViewModel(message1, NotificationType.MembershipUpgrade, null));
+            string upgradeMessage = memberStatus == MemberStatus.Standard ? "Upgrade to Create Groups!" : "Upgrade to increase group size!";
+            this.Notifications.Add(new NotificationViewModel(upgradeMessage, NotificationType.MembershipUpgrade, null));
         }
 
         /// <summary>
