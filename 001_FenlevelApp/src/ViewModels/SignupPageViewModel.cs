@@ -20,7 +20,7 @@ public partial class SignupPageViewModel : BaseViewModel
     private bool showPleaseConfirmMFA = false;
     private IApiClient ApiClient { get; }
 
-    public SignupPageViewModel(IConnectivity connectivity, IApiClient client, IFLICService flicServie, INavigationService navigationService, IPopupNavigation popupNavigation) : base(connectivity, flicServie, navigationService, popupNavigation)
+    public SignupPageViewModel(IConnectivity connectivity, IApiClient client, IFLICService flicService, INavigationService navigationService, IPopupNavigation popupNavigation) : base(connectivity, flicService, navigationService, popupNavigation)
     {
         ApiClient = client;
         ShowPleaseConfirmMFA = false;
