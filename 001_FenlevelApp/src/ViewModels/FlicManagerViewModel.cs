@@ -174,7 +174,7 @@ public partial class FlicManagerViewModel : BaseViewModel
         // SDK 31 and later can request the Bluetooth permissions directly; older versions first
         // show an explanation of location use, and a Cancel there returns the unchanged status
         // without requesting.
-        if ((int)Build.VERSION.SdkInt >= 31)
+        if (Build.VERSION.SdkInt >= BuildVersionCodes.S)
         {
             status = await new BluetoothPermissions().RequestAsync();
         }
