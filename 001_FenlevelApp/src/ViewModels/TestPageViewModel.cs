@@ -200,8 +200,6 @@ public partial class TestPageViewModel
         MatchRatingApproach match = new MatchRatingApproach();
 
 
-        var nameToCompare1 = sttResult;
-
         List<(int, Participant)> matchedList = new List<(int, Participant)>();
         var localName = GetLocalParticipantName();
 
@@ -209,7 +207,7 @@ public partial class TestPageViewModel
 
         foreach (Participant participant in participants)
         {
-            var similarity = match.MatchRatingCompute(nameToCompare1, participant.Name);
+            var similarity = match.MatchRatingCompute(sttResult, participant.Name);
             matchedList.Add((similarity, participant));
 
             if (participant.Name == localName)
