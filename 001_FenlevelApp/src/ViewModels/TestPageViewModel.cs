@@ -118,9 +118,9 @@ public partial class TestPageViewModel
         // The short delay gives the UI a chance to show Busy before the request starts.
         await Task.Delay(100);
         // Email and both passwords are trimmed; a null value is sent as an empty string.
-        bool changePassword = await _apiClient.ChangePasswordForLoggedInUser((Email ?? string.Empty).Trim(), (CurrentPassword ?? string.Empty).Trim(), (NewPassword ?? string.Empty).Trim());
+        bool passwordChanged = await _apiClient.ChangePasswordForLoggedInUser((Email ?? string.Empty).Trim(), (CurrentPassword ?? string.Empty).Trim(), (NewPassword ?? string.Empty).Trim());
         Busy = false;
-        if (changePassword)
+        if (passwordChanged)
         {
             PasswordStatus = "Password changed";
         }
