@@ -37,23 +37,23 @@ namespace Fenlevel.App.Controls
 
         static void OnIsSwitchedOnChange(BindableObject bindable, object oldValue, object newValue)
         {
-            var SwitchView = bindable as SwitchView;
-            if (SwitchView != null)
+            var switchView = bindable as SwitchView;
+            if (switchView != null)
             {
                 if ((bool)newValue == true)
                 {
-                    SwitchView.switchBack.BackgroundColor = Color.FromRgba("#3EAB52");
-                    SwitchView.switchToggleButton.HorizontalOptions = LayoutOptions.End;
+                    switchView.switchBack.BackgroundColor = Color.FromRgba("#3EAB52");
+                    switchView.switchToggleButton.HorizontalOptions = LayoutOptions.End;
                 }
                 else
                 {
-                    SwitchView.switchBack.BackgroundColor = Color.FromRgba("#ACACAC");
-                    SwitchView.switchToggleButton.HorizontalOptions = LayoutOptions.Start;
+                    switchView.switchBack.BackgroundColor = Color.FromRgba("#ACACAC");
+                    switchView.switchToggleButton.HorizontalOptions = LayoutOptions.Start;
                 }
 
-                if (!SwitchView.switchBack.IsEnabled)
+                if (!switchView.switchBack.IsEnabled)
                 {
-                    SwitchView.switchBack.BackgroundColor = Color.FromRgba("#919191");
+                    switchView.switchBack.BackgroundColor = Color.FromRgba("#919191");
                 }
             }
         }
