@@ -264,8 +264,8 @@ namespace Fenlevel.App.ViewModels
 			var emails = new List<string>();
 			foreach (var item in SelectedContacts)
 			{
-				if (item is Contact)
-					emails.Add((item as Contact).Email);
+				if (item is Contact contact)
+					emails.Add(contact.Email);
 			}
 			InvitationEmails = string.Join(", ", emails);
 		}
