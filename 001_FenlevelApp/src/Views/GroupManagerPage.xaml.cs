@@ -34,7 +34,7 @@ public partial class GroupManagerPage : ContentPage {
         // Runs only while this page is the current Shell page, so toggles raised while another
         // page is shown, such as during navigation, are ignored.
         if (System.Object.ReferenceEquals(Shell.Current.CurrentPage.GetType(), typeof(GroupManagerPage))) {
-            GroupViewModel groupVM = (((Switch)sender).Parent as BindableObject).BindingContext as GroupViewModel;
+            GroupViewModel groupVM = ((Switch)sender).Parent.BindingContext as GroupViewModel;
             await (BindingContext as GroupManagerPageViewModel).ActivateDeactivateGroup(groupVM);
         }
     }
