@@ -10,10 +10,10 @@ namespace Fenlevel.App.Services.Fentetia
     /// </summary>
     class RefreshTokenCallback : Java.Lang.Object, IDalsavikRefreshTokenCallback
     {
-        private readonly Func<Task<string>> handle1;
-        public RefreshTokenCallback(Func<Task<string>> handle1)
+        private readonly Func<Task<string>> fetchFreshToken;
+        public RefreshTokenCallback(Func<Task<string>> fetchFreshToken)
         {
-            this.handle1 = handle1;
+            this.fetchFreshToken = fetchFreshToken;
         }
         /// <summary>
         /// async void: an exception from the refresh function is caught and reported to the
@@ -24,7 +24,7 @@ namespace Fenlevel.App.Services.Fentetia
             string token;
             try
             {
-                token = await handle1.Invoke();
+                token = await fetchFreshToken.Invoke();
             }
             catch (System.Exception)
             {
