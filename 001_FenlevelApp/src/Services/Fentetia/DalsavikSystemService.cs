@@ -199,7 +199,7 @@ namespace Fenlevel.App.Services.Fentetia
             var notificationBuilder = new NotificationCompat.Builder(context, foregroundChannelId)
                 .SetContentTitle("Fenlevel")
                 .SetContentText($"App is running...")
-                .SetSmallIcon(2131165330)
+                .SetSmallIcon(Resource.Drawable.fenlevel_logo_transperant)
                 .SetOngoing(true)
                 .SetContentIntent(pendingIntent);
 
