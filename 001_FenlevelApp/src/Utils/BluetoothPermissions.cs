@@ -14,7 +14,7 @@ namespace Fenlevel.App.Utils
     {
         const int RequestCode = 0x5343;
 
-        static string[] RequiredPermissions => (int)Build.VERSION.SdkInt >= 31
+        static string[] RequiredPermissions => Build.VERSION.SdkInt >= BuildVersionCodes.S
             ? new[] { Android.Manifest.Permission.BluetoothScan, Android.Manifest.Permission.BluetoothConnect }
             : new[] { Android.Manifest.Permission.AccessFineLocation };
 

@@ -204,7 +204,7 @@ namespace Fenlevel.App.Services.Fentetia
                 .SetContentIntent(pendingIntent);
 
             // Notification channels are only available from Android 8.0 (API 26) on. 
-            if ((int)Build.VERSION.SdkInt >= 26)
+            if (Build.VERSION.SdkInt >= BuildVersionCodes.O)
             {
                 NotificationChannel chan = new NotificationChannel(foregroundChannelId, $"Fenlevel service", NotificationImportance.High)
                 {
