@@ -205,11 +205,11 @@ namespace Fenlevel.App.Droid
         {
             switch (androidbuttonStatus)
             {
-                case 0:
+                case Flic2Button.ConnectionStateDisconnected:
                     return ButtonStatus.Disconnected;
-                case 1:
+                case Flic2Button.ConnectionStateConnecting:
                     return ButtonStatus.Connecting;
-                case 2:
+                case Flic2Button.ConnectionStateConnectedStarting:
                     return ButtonStatus.ConnectedStarting;
                 default:
                     return ButtonStatus.ConnectedReady;
@@ -278,21 +278,21 @@ namespace Fenlevel.App.Droid
             {
                 switch (flic2ScanCallback)
                 {
-                    case 1:
+                    case IFlic2ScanCallback.ResultFailedAlreadyRunning:
                         return ScannerStatus.FLICButtonScannerErrorCodeAlreadyConnectedToAnotherDevice;
-                    case 3:
+                    case IFlic2ScanCallback.ResultFailedScanError:
                         return ScannerStatus.FLICButtonScannerErrorCodeUnknown;
-                    case 2:
+                    case IFlic2ScanCallback.ResultFailedBluetoothOff:
                         return ScannerStatus.FLICButtonScannerErrorCodeBluetoothNotActivated;
-                    case 5:
+                    case IFlic2ScanCallback.ResultFailedButtonAlreadyConnectedToOtherDevice:
                         return ScannerStatus.FLICButtonScannerErrorCodeAlreadyConnectedToAnotherDevice;
-                    case 6:
+                    case IFlic2ScanCallback.ResultFailedConnectTimedOut:
                         return ScannerStatus.FLICButtonScannerErrorCodeConnectionTimeout;
-                    case 4:
+                    case IFlic2ScanCallback.ResultFailedNoNewButtonsFound:
                         return ScannerStatus.FLICButtonScannerErrorCodeNoPublicButtonDiscovered;
-                    case 7:
+                    case IFlic2ScanCallback.ResultFailedVerifyTimedOut:
                         return ScannerStatus.FLICButtonScannerErrorCodeButtonDisconnectedDuringVerification;
-                    case 8:
+                    case IFlic2ScanCallback.ResultSystemPairingDialogNotAccepted:
                         return ScannerStatus.FLICButtonScannerErrorCodeBLEPairingFailedUserCanceled;
                     default:
                         return ScannerStatus.Success;
