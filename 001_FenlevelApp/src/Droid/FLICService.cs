@@ -274,9 +274,9 @@ namespace Fenlevel.App.Droid
             /// Codes 1 and 5 give the same status. Any unlisted code, including 0, counts as
             /// Success.
             /// </summary>
-            private ScannerStatus MapStatus(int flic2ScanCallback)
+            private ScannerStatus MapStatus(int result)
             {
-                switch (flic2ScanCallback)
+                switch (result)
                 {
                     case IFlic2ScanCallback.ResultFailedAlreadyRunning:
                         return ScannerStatus.FLICButtonScannerErrorCodeAlreadyConnectedToAnotherDevice;
