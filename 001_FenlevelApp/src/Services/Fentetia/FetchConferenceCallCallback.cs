@@ -29,19 +29,19 @@ namespace Fenlevel.App.Services.Fentetia
             success(Convert(p0));
         }
 
-        private static Conference Convert(Com.Dalsavik.Sdk.Models.Conference p1)
+        private static Conference Convert(Com.Dalsavik.Sdk.Models.Conference sdkConference)
         {
             var participants = new System.Collections.Generic.List<Participant>();
-            for (int i = 0; i < p1.Participants.Count; i++)
+            for (int i = 0; i < sdkConference.Participants.Count; i++)
             {
-                var participant = p1.Participants[i];
+                var participant = sdkConference.Participants[i];
                 // The status is passed as its string form. The third field is always empty, and
                 // Info must be non-null for each participant.
                 participants.Add(new Participant(participant.Id, participant.Status.ToString(), "", participant.Info.Name, participant.Info.ExternalId));
             }
 
             // Participant order follows the SDK list.
-            return new Conference(p1.Id, p1.Alias, participants);
+            return new Conference(sdkConference.Id, sdkConference.Alias, participants);
         }
     }
 }

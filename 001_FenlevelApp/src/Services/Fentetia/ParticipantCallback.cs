@@ -81,25 +81,25 @@ namespace Fenlevel.App.Services.Fentetia
         /// Like ConvertConference, this tolerates a participant with no Info, yielding empty name
         /// and external id.
         /// </summary>
-        private static (Services.Fentetia.Participant, Services.Fentetia.Conference) Convert(Com.Dalsavik.Sdk.Models.Participant p0, Com.Dalsavik.Sdk.Models.Conference p1)
+        private static (Services.Fentetia.Participant, Services.Fentetia.Conference) Convert(Com.Dalsavik.Sdk.Models.Participant sdkParticipant, Com.Dalsavik.Sdk.Models.Conference sdkConference)
         {
             // ParticipantInfo is always passed as an empty string on this path.
-            var participant = new Services.Fentetia.Participant(p0.Id, p0.Status.ToString(), "", p0.Info?.Name ?? "", p0.Info?.ExternalId ?? "");
-            var conference = ConvertConference(p1);
+            var participant = new Services.Fentetia.Participant(sdkParticipant.Id, sdkParticipant.Status.ToString(), "", sdkParticipant.Info?.Name ?? "", sdkParticipant.Info?.ExternalId ?? "");
+            var conference = ConvertConference(sdkConference);
             return (participant, conference);
         }
 
-        private static Services.Fentetia.Conference ConvertConference(Com.Dalsavik.Sdk.Models.Conference p1)
+        private static Services.Fentetia.Conference ConvertConference(Com.Dalsavik.Sdk.Models.Conference sdkConference)
         {
             var participants = new List<Services.Fentetia.Participant>();
-            for (int i = 0; i < p1.Participants.Count; i++)
+            for (int i = 0; i < sdkConference.Participants.Count; i++)
             {
-                var participant = p1.Participants[i];
+                var participant = sdkConference.Participants[i];
                 // Missing Info yields empty name and external id rather than null.
                 participants.Add(new Services.Fentetia.Participant(participant.Id, participant.Status.ToString(), "", participant.Info?.Name ?? "", participant.Info?.ExternalId ?? ""));
             }
 
-            var conference = new Services.Fentetia.Conference(p1.Id, p1.Alias, participants);
+            var conference = new Services.Fentetia.Conference(sdkConference.Id, sdkConference.Alias, participants);
             return conference;
         }
     }
