@@ -99,8 +99,7 @@ namespace Fenlevel.App.Services.Fentetia
                 participants.Add(new Services.Fentetia.Participant(participant.Id, participant.Status.ToString(), "", participant.Info?.Name ?? "", participant.Info?.ExternalId ?? ""));
             }
 
-            var conference = new Services.Fentetia.Conference(sdkConference.Id, sdkConference.Alias, participants);
-            return conference;
+            return new Services.Fentetia.Conference(sdkConference.Id, sdkConference.Alias, participants);
         }
     }
 }
