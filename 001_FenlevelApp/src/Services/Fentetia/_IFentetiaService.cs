@@ -49,7 +49,7 @@ namespace Fenlevel.App.Services.Fentetia
         /// The three strings passed to the handler are unnamed here, so their order is fixed by the
         /// implementation.
         /// </summary>
-        void AddMessageReceivedHandler(Action<string, string, string> conferenceUpdated);
+        void AddMessageReceivedHandler(Action<string, string, string> messageReceived);
         /// <summary>
         /// Takes an Android activity, which ties this contract to Android only.
         /// </summary>
