@@ -65,7 +65,7 @@ namespace Fenlevel.App.Services.Fentetia
         /// <summary>
         /// Notifies the handlers of a new message
         /// </summary>
-        private void OnMessageReceived(string arg1, string arg2, string arg3) => this.MessageReceivedList.ForEach(p => p?.Invoke(arg1, arg2, arg3));
+        private void OnMessageReceived(string participantId, string conferenceId, string message) => this.MessageReceivedList.ForEach(p => p?.Invoke(participantId, conferenceId, message));
 
         /// <summary>
         /// Notifies the handlers that a participant was added to the conference
