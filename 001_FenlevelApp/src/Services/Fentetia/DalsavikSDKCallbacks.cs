@@ -75,7 +75,7 @@ namespace Fenlevel.App.Services.Fentetia
         /// <summary>
         /// Notifies the handlers of the current conference status
         /// </summary>
-        private void OnConferenceStatusUpdated(ConferenceStatus conference) => this.ConferenceStatusUpdatedList.ForEach(p => p?.Invoke(conference));
+        private void OnConferenceStatusUpdated(ConferenceStatus status) => this.ConferenceStatusUpdatedList.ForEach(p => p?.Invoke(status));
 
     }
 }
