@@ -15,7 +15,7 @@ namespace Fenlevel.App.Services.Fentetia.Droid
     public class DalsavikSDK : DalsavikSDKCallbacks, IFentetiaService
     {
         protected Activity AndroidActivity;
-        private Com.Velveno.Library.DalsavikWrapper _voxetWrapper;
+        private Com.Velveno.Library.DalsavikWrapper _dalsavikWrapper;
 
         public void SetAndroidActivity(Activity activity)
         {
@@ -24,7 +24,7 @@ namespace Fenlevel.App.Services.Fentetia.Droid
 
         public DalsavikSDK()
         {
-            _voxetWrapper = new Com.Velveno.Library.DalsavikWrapper();
+            _dalsavikWrapper = new Com.Velveno.Library.DalsavikWrapper();
         }
 
         /// <summary>
@@ -46,13 +46,13 @@ namespace Fenlevel.App.Services.Fentetia.Droid
         {
             // defaultBuiltInSpeaker is accepted but not passed to the wrapper.
             var refreshTokenCallback = new RefreshTokenCallback(refreshTokenAction);
-            _voxetWrapper.InitWithAccessToken(accessToken, refreshTokenCallback);
+            _dalsavikWrapper.InitWithAccessToken(accessToken, refreshTokenCallback);
         }
         /// <summary>
         /// Initializes Fentetia 3D Voice using consumer key and secret
         /// </summary>
         public void InitWithKeyAndSecret(string key, string secret, bool defaultBuiltInSpeaker = true) {
-            _voxetWrapper.InitWithKeyAndSecret(key, secret);
+            _dalsavikWrapper.InitWithKeyAndSecret(key, secret);
         }
 
 
@@ -63,65 +63,65 @@ namespace Fenlevel.App.Services.Fentetia.Droid
         public override void OnResume() {
             var participantCallback = new ParticipantCallback(ParticipantAdded, ParticipantUpdated, ConferenceStatusUpdated);
             var messageCallback = new CommandCallback(MessageReceived);
-            _voxetWrapper.OnResume(AndroidActivity, participantCallback, messageCallback);
+            _dalsavikWrapper.OnResume(AndroidActivity, participantCallback, messageCallback);
         }
 
         public override void OnPause() {
-            _voxetWrapper.OnPause(AndroidActivity);
+            _dalsavikWrapper.OnPause(AndroidActivity);
         }
 
         public void Open(string name, string externalId, string avatarUrl, Action<bool> success, Action<string> error)
         {
             var resultCallCallback = new OpenCallCallback(success, error);
-            _voxetWrapper.Open(name, externalId, avatarUrl, resultCallCallback);
+            _dalsavikWrapper.Open(name, externalId, avatarUrl, resultCallCallback);
         }
 
         public void Close(Action<bool> success, Action<string> error)
         {
             var resultCallCallback = new CloseCallCallback(success, error);
-            _voxetWrapper.Close(resultCallCallback);
+            _dalsavikWrapper.Close(resultCallCallback);
         }
 
         public bool IsOpen() {
-            return _voxetWrapper.IsOpen;
+            return _dalsavikWrapper.IsOpen;
         }
 
         public bool IsLive() {
-            return _voxetWrapper.IsLive;
+            return _dalsavikWrapper.IsLive;
         }
 
         public bool IsMuted() {
-            return _voxetWrapper.IsMuted;
+            return _dalsavikWrapper.IsMuted;
         }
 
         public bool IsAudioTransmitting(Participant participant) {
-            return _voxetWrapper.IsAudioTransmitting(ConvertToPlatform(participant));
+            return _dalsavikWrapper.IsAudioTransmitting(ConvertToPlatform(participant));
         }
 
         public bool IsAudioReceivingFrom(Participant participant) {
-            return _voxetWrapper.IsAudioReceivingFrom(ConvertToPlatform(participant));
+            return _dalsavikWrapper.IsAudioReceivingFrom(ConvertToPlatform(participant));
         }
 
         public void Create(string conferenceName, Action<bool, string> success, Action<string> error)
         {
             var resultCallCallback = new CreateCallCallback(success, error);
-            _voxetWrapper.Create(conferenceName, resultCallCallback);
+            _dalsavikWrapper.Create(conferenceName, resultCallCallback);
         }
         
         public void Join(string conferenceId, Action<string> success, Action<string> error)
         {
             var resultCallCallback = new JoinCallCallback(success, error);
-            _voxetWrapper.Join(conferenceId, resultCallCallback);
+            _dalsavikWrapper.Join(conferenceId, resultCallCallback);
         }
 
         public string GetCurrentConferenceId() {
-            return _voxetWrapper.CurrentConferenceId;
+            return _dalsavikWrapper.CurrentConferenceId;
         }
 
         public void Leave(Action<bool> success, Action<string> error)
         {
             var resultCallCallback = new LeaveCallCallback(success, error);
-            _voxetWrapper.Leave(resultCallCallback);
+            _dalsavikWrapper.Leave(resultCallCallback);
         }
 
         /// <summary>
@@ -129,16 +129,16 @@ namespace Fenlevel.App.Services.Fentetia.Droid
         /// </summary>
         public void Mute(Participant participant, bool mute){
             // A null participant is passed as null to the wrapper.
-            _voxetWrapper.Mute(participant == null ? null : ConvertToPlatform(participant), mute);
+            _dalsavikWrapper.Mute(participant == null ? null : ConvertToPlatform(participant), mute);
         }
 
         public void MuteParticipant(Participant participant, bool mute) {
             // Unlike Mute, this dereferences the participant, so null throws.
-            _voxetWrapper.MuteParticipant(participant.Id, mute);
+            _dalsavikWrapper.MuteParticipant(participant.Id, mute);
         }
 
         public void MuteOutput(bool mute) {
-            _voxetWrapper.MuteOutput(mute);
+            _dalsavikWrapper.MuteOutput(mute);
         }
 
         public string GetParticipantExternalId(Participant participant) {
@@ -146,7 +146,7 @@ namespace Fenlevel.App.Services.Fentetia.Droid
         }
 
         public bool IsSpeaking(Com.Dalsavik.Sdk.Models.Participant participant) {
-            return _voxetWrapper.IsSpeaking(participant);
+            return _dalsavikWrapper.IsSpeaking(participant);
         }
 
         /// <summary>
@@ -155,14 +155,14 @@ namespace Fenlevel.App.Services.Fentetia.Droid
         public void FetchConference(string conferenceId, Action<Conference> success, Action<string> error)
         {
             var resultCallCallback = new FetchConferenceCallCallback(success, error);
-            _voxetWrapper.FetchConference(conferenceId, resultCallCallback);
+            _dalsavikWrapper.FetchConference(conferenceId, resultCallCallback);
         }
 
         /// <summary>
         /// Returns the current conference 
         /// </summary>
         public Com.Dalsavik.Sdk.Models.Conference GetCurrentConference() {
-            return _voxetWrapper.CurrentConference();
+            return _dalsavikWrapper.CurrentConference();
         }
 
         /// <summary>
@@ -171,7 +171,7 @@ namespace Fenlevel.App.Services.Fentetia.Droid
         public void StartAudio(Participant participant, Action<bool> success, Action<string> error)
         {
             var resultCallCallback = new StartAudioCallCallback(success, error);
-            _voxetWrapper.StartAudio( participant == null ? null : ConvertToPlatform(participant), resultCallCallback);
+            _dalsavikWrapper.StartAudio( participant == null ? null : ConvertToPlatform(participant), resultCallCallback);
         }
 
         /// <summary>
@@ -180,7 +180,7 @@ namespace Fenlevel.App.Services.Fentetia.Droid
         public void StopAudio(Participant participant, Action<bool> success, Action<string> error)
         {
             var resultCallCallback = new StopAudioCallCallback(success, error);
-            _voxetWrapper.StopAudio(participant == null ? null : ConvertToPlatform(participant), resultCallCallback);
+            _dalsavikWrapper.StopAudio(participant == null ? null : ConvertToPlatform(participant), resultCallCallback);
         }
 
         /// <summary>
@@ -189,7 +189,7 @@ namespace Fenlevel.App.Services.Fentetia.Droid
         public void SendCommand(string conferenceId, string message, Action<bool> success, Action<string> error)
         {
             var resultCallCallback = new SendCommandCallback(success, error);
-            _voxetWrapper.SendCommand(conferenceId, message, resultCallCallback);        
+            _dalsavikWrapper.SendCommand(conferenceId, message, resultCallCallback);        
         }
 
          /// <summary>
@@ -199,7 +199,7 @@ namespace Fenlevel.App.Services.Fentetia.Droid
         public List<Com.Dalsavik.Sdk.Models.Participant> GetParticipants ()
         {
             List<Com.Dalsavik.Sdk.Models.Participant> participants = new List<Com.Dalsavik.Sdk.Models.Participant>();
-            foreach (Com.Dalsavik.Sdk.Models.Participant participant in _voxetWrapper.Participants)
+            foreach (Com.Dalsavik.Sdk.Models.Participant participant in _dalsavikWrapper.Participants)
             {
                 // Copies into a new list, so callers can change it without touching the wrapper's
                 // collection.
