@@ -203,7 +203,7 @@ namespace Fenlevel.App.Services.Fentetia.Droid
             {
                 // Copies into a new list, so callers can change it without touching the wrapper's
                 // collection.
-                participants.Add ((Com.Dalsavik.Sdk.Models.Participant)participant);
+                participants.Add (participant);
             }
             return participants;
         }
