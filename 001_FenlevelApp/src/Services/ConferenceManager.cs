@@ -77,7 +77,7 @@ namespace Fenlevel.App.Services
             FentetiaService.AddMessageReceivedHandler(OnMessageReceived);
         }
         #endregion
-        private void OnButtonDoubleClicked(string obj)
+        private void OnButtonDoubleClicked(string buttonUuid)
         {   
 
             if (this.CurrentPrivateConference == null)
@@ -105,7 +105,7 @@ namespace Fenlevel.App.Services
             }
                         
         }
-        private void OnButtonClicked(string obj)
+        private void OnButtonClicked(string buttonUuid)
         {   
             if(FentetiaService.IsLive() && FentetiaService.IsOpen())
                 this.ToggleMuted();
