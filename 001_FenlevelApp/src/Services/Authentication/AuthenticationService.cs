@@ -215,10 +215,9 @@ namespace Fenlevel.App.Services.Authentication
                 // Call the ConfirmSignUpAsync method
                 await cognitoClient.ConfirmSignUpAsync(confirmSignUpRequest);
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 // Handle errors, such as wrong confirmation code
-                var errorResponse = ex.Message;
                 // Every failure, including a wrong code, collapses to false, and the message is
                 // dropped.
                 return false;
@@ -268,9 +267,8 @@ namespace Fenlevel.App.Services.Authentication
 				// This reloads everything from storage, so memory matches what was just saved.
 				await LoadAuthDetails();
 			}
-			catch (Exception ex)
+			catch (Exception)
 			{
-                var error = ex.Message;
 				return false;
 			}
 
