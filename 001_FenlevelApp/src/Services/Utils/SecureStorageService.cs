@@ -42,9 +42,9 @@ public static class SecureStorageService
                 await SecureStorage.Default.SetAsync(key, value);
                 LoggingService.LogError(ex);
             }
-            catch (Exception exx)
+            catch (Exception retryException)
             {
-                LoggingService.LogError(exx);
+                LoggingService.LogError(retryException);
             }
         }
     }
