@@ -285,7 +285,7 @@ public static class CognitoEndpoints
             try
             {
                 var (access, seconds) = pool.RefreshAuth(refreshToken);
-                return Results.Json(new { access_token = access, token_type = "Bearer", expires_in = DateTimeOffset.UtcNow.AddSeconds(seconds) });
+                return Results.Json(new { access_token = access, token_type = "Bearer", expires_in = seconds });
             }
             catch (CognitoException)
             {

@@ -53,6 +53,7 @@ public class AuthTests(AppFixture app) : IAsyncLifetime
 		var renewed = app.Get<IAuthenticationService>().ValidAccessToken;
 		Assert.NotEqual(expired, renewed);
 		Assert.True(app.Pool.TryGetUserByAccessToken(renewed, out _));
+		Assert.True(await app.Get<IAuthenticationService>().RefreshAsync());
 	}
 
 	[Fact]

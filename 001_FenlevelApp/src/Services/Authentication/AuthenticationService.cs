@@ -391,13 +391,12 @@ namespace Fenlevel.App.Services.Authentication
                 var results = await CallCognitoApi<RefreshCognitoAccessToken, RefreshedAccessToken>(url, bodyToHash, default(CancellationToken));
 
                 SecureStorageService.Save("AccessToken", results.AccessToken);
-                // Unlike the other paths, this stores a DateTimeOffset string rather than a
-                // DateTime.
-                SecureStorageService.Save("ExpiresIn", results.ExpiresIn.ToString());
+                // The expiry is stored as an absolute UTC time, like the other paths.
+                SecureStorageService.Save("ExpiresIn", DateTime.UtcNow.Add(TimeSpan.FromSeconds(results.ExpiresIn.Value)).ToString());
 
                 // If expires_in is missing, .Value throws. The catch then turns that into false,
                 // and the new access token is already saved.
-                Settings.LoginExpiresIn = results.ExpiresIn.Value.UtcDateTime;
+                Settings.LoginExpiresIn = DateTime.UtcNow.Add(TimeSpan.FromSeconds(results.ExpiresIn.Value));
 
                 await LoadAuthDetails();
 

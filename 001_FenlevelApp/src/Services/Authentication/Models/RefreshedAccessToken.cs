@@ -18,10 +18,10 @@ namespace Fenlevel.App.Services.Authentication.Models
         public string TokenType { get; set; }
 
         /// <summary>
-        /// This is read as a date-time offset, not as seconds. RefreshAsync relies on it being
+        /// The lifetime of the access token in seconds, e.g. 3600. RefreshAsync relies on it being
         /// non-null.
         /// </summary>
         [Newtonsoft.Json.JsonProperty("expires_in", Required = Newtonsoft.Json.Required.DisallowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
-        public System.DateTimeOffset? ExpiresIn { get; set; }
+        public int? ExpiresIn { get; set; }
     }
 }
