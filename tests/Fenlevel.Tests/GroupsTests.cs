@@ -7,6 +7,7 @@ using Fenlevel.App.Services.ApiClient;
 using Fenlevel.App.Utils;
 using Fenlevel.App.ViewModels;
 using Fenlevel.App.Views.Popups;
+using Microsoft.Extensions.DependencyInjection;
 using Newtonsoft.Json;
 
 using static Fenlevel.Tests.Wait;
@@ -160,6 +161,12 @@ public class GroupsTests(AppFixture app)
 		await Run(vm.UpdateUser);
 		Assert.Equal("H", (await app.Get<IApiClient>().GetUser()).Nickname);
 
+		// First opened offline (a new view model, as on the app's first visit), the page loads no user;
+		// back online, deleting still deletes the account.
+		vm = ActivatorUtilities.CreateInstance<ProfileManagerPageViewModel>(Host.Services);
+		Host.Offline = true;
+		try { await Run(() => vm.InitCommand.ExecuteAsync(null)); }
+		finally { Host.Offline = false; }
 		Host.Answers.Enqueue("Delete");
 		await Run(() => vm.DeleteUserCommand.ExecuteAsync(null));
 		Assert.Throws<CognitoException>(() => app.Pool.PasswordAuth(email, Password));
@@ -177,6 +184,16 @@ public class GroupsTests(AppFixture app)
 		await Run(vm.UpdateUser);
 		var user = await app.Get<IApiClient>().GetUser();
 		Assert.Equal(("Cleopatra", "Clee"), (user.Name, user.Nickname));
+
+		// First opened offline (a new view model, as on the app's first visit), the page loads no user;
+		// back online, saving still stores.
+		vm = ActivatorUtilities.CreateInstance<ProfileManagerPageViewModel>(Host.Services);
+		Host.Offline = true;
+		try { await Run(() => vm.InitCommand.ExecuteAsync(null)); }
+		finally { Host.Offline = false; }
+		vm.FirstName = "Cleo";
+		await Run(vm.UpdateUser);
+		Assert.Equal("Cleo", (await app.Get<IApiClient>().GetUser()).Name);
 	}
 
 	async Task<string> NewUser(string given)

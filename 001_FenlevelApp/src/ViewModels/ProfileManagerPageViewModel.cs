@@ -147,8 +147,8 @@ public partial class ProfileManagerPageViewModel : BaseViewModel
         if (await Application.Current.MainPage.DisplayAlert("Delete your user account",
                 "All of your groups and notifications will be deleted. Are you sure you want to delete your user account?", "Delete", "Cancel"))
         {
-            // Relies on user loaded by UpdateUserProp; if InitAsync ran offline, user is still
-            // null here and the Id lookup throws.
+            // Loads user here if InitAsync ran offline and skipped UpdateUserProp.
+            user ??= await ApiClient.GetUser();
             if (await ApiClient.DeleteUser(user.Id))
             {
                 // Local credentials and the cached user are cleared only after the server confirms
@@ -180,6 +180,7 @@ public partial class ProfileManagerPageViewModel : BaseViewModel
         
         await PopupNavigation.PushAsync(new LoadingPopup("Updating profile..."));
         
+        user ??= await ApiClient.GetUser();
         // Sends Email as the username; the header's Name is then set anew by the refetch below.
         await ApiClient.UpdateUser(new UserWrite {
             Name= FirstName,
