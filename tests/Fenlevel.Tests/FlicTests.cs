@@ -38,8 +38,13 @@ public class FlicTests(AppFixture app) : IAsyncLifetime
 		await SignIn();
 		Device(uuid).DisconnectOrAbortPendingConnection();
 		await Restart();
+		var routes = new List<string>();
+		await Run(() => { Microsoft.Maui.Controls.Shell.Current.Navigating += (_, e) => routes.Add(e.Target.Location.OriginalString); return Task.CompletedTask; });
 
 		await app.WaitFor("== MainPage");
+		// The ready button's two updates redirect once.
+		await Task.Delay(1000);
+		Assert.Single(routes, "//MainPage");
 		Assert.Equal(ButtonStatus.ConnectedReady, Assert.Single(Flic.GeneralButtons, b => b.Uuid == uuid).Status);
 	}
 

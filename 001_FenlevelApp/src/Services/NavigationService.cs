@@ -173,6 +173,11 @@ public class NavigationService : INavigationService
 
 	private async Task RedirectWhenValidToken(bool hasConnectedButton)
 	{
+		// Detach both handlers before the groups fetch. If they were still attached, another
+		// buttons update or closing the popup would run this redirect again.
+		FlicService.RemoveButtonsUpdatedHandler(OnButtonsUpdated);
+		ScanningPopup.Closed -= ScanningPopup_Closed;
+
         // Groups are fetched only when a button is ready. Otherwise the result is treated as no
         // groups.
         var groups = hasConnectedButton ? await Task.Run(async () =>
@@ -180,10 +185,6 @@ public class NavigationService : INavigationService
 			return await CheckGroups();
 		}) : false;
 
-		// Detach both handlers before PopAllAsync. If they were still attached, closing the popup
-		// would run this redirect again.
-		FlicService.RemoveButtonsUpdatedHandler(OnButtonsUpdated);
-		ScanningPopup.Closed -= ScanningPopup_Closed;
 		await PopupNavigation.PopAllAsync(true);
 
 		// GroupManagerPage needs both a ready button and at least one group. Every other case goes

@@ -92,9 +92,8 @@ namespace Fenlevel.App.Services.Flic2
 
         private void OnButtonsUpdated()
         {
-            // A handler must not add or remove handlers synchronously during this loop, because
-            // List.ForEach throws if the list changes.
-            ButtonsUpdatedList.ForEach(p => p?.Invoke());
+            // Runs over a copy, so a handler may add or remove handlers during this loop.
+            ButtonsUpdatedList.ToList().ForEach(p => p?.Invoke());
         }
 
         protected void OnScanComplete(ScannerStatus scannerStatus)
