@@ -1,4 +1,5 @@
 using Android.Speech;
+using CommunityToolkit.Mvvm.Messaging;
 using Fenlevel.AndroidHost;
 using Flic2Java;
 using Fenlevel.App.Services;
@@ -100,6 +101,13 @@ public class VoiceTests(AppFixture app)
 	{
 		var (vm, group) = await GroupManager(paid: true);
 		var button = await PairedButton();
+		// With no conference yet, a name heard starts nothing and the recognizer still reports its end.
+		var ended = new List<StopSpeechToTextMessage>();
+		WeakReferenceMessenger.Default.Register<StopSpeechToTextMessage>(ended, (_, m) => ended.Add(m));
+		Assert.True(Flic2Device.Press(button, hold: true));
+		await Until(() => SpeechRecognizer.Hear("Dora"));
+		await Until(() => ended.Count > 0);
+		WeakReferenceMessenger.Default.UnregisterAll(ended);
 		await Run(() => vm.ActivateDeactivateGroupCommand.ExecuteAsync(group));
 		await Until(Sdk.IsLive);
 		var conference = group.Group.Id.ToString();

@@ -137,6 +137,8 @@ namespace Fenlevel.App.Services
         private void CompareNames(string sttResult)
         {
             var participants = FentetiaService.GetCommonParticipants();
+            if (participants.Count == 0)
+                return;
 
             var matchRating = new MatchRatingApproach();
 

@@ -197,6 +197,7 @@ public partial class TestPageViewModel
     private void CompareNames(string sttResult)
     {
         var participants = FentetiaService.GetCommonParticipants();
+        if (participants.Count == 0) return;
         MatchRatingApproach match = new MatchRatingApproach();
 
 
@@ -216,8 +217,7 @@ public partial class TestPageViewModel
             }
         }
 
-        // Ascending order, so the lowest MatchRatingCompute score wins. First() throws if the
-        // participant list is empty.
+        // Ascending order, so the lowest MatchRatingCompute score wins.
         var closestMatch = matchedList.OrderBy(i => i.Item1).ToList().First().Item2;
         // With exactly two participants, the other one is chosen whatever name was spoken.
         if (participants.Count == 2)
