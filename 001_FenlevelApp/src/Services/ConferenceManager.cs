@@ -373,8 +373,13 @@ namespace Fenlevel.App.Services
         }
         private void CreateConferenceCompleted(bool success, string conferenceId)
         {
-            this.ConferenceStatus = ConferenceStatus.Joined;
-            this.ToggleMuted();
+            if(success)
+            {
+                this.ConferenceStatus = ConferenceStatus.Joined;
+                this.ToggleMuted();
+            }
+            else
+                this.ConferenceStatus = ConferenceStatus.Error;
         }
 
         public void ToggleMuted()
