@@ -523,11 +523,16 @@ public partial class TestPageViewModel
     }
 
     /// <summary>
-    /// The success flag is not checked here. This path always plays the start sound and toggles
-    /// mute.
+    /// Only a successful create plays the start sound and toggles mute.
     /// </summary>
     private async void CreateConferenceCompleted(bool success, string conferenceId)
     {
+        if (!success)
+        {
+            ConferenceStatusStr = "Conference failed";
+            Busy = false;
+            return;
+        }
         var player = AudioManager.CreatePlayer(await FileSystem.OpenAppPackageFileAsync("Audio_on.mp3"));
         player.Play();
         ConferenceStatusStr = $"Conference ONLINE";
