@@ -12,8 +12,8 @@ namespace Fenlevel.App.Services.Fentetia
         public Action<string, string, string> MessageReceived;
 
         /// <summary>
-        /// Handlers are only ever added and never removed, and they run in the order they were
-        /// registered. The lists are not synchronised.
+        /// Handlers run in the order they were registered; only conference status handlers can be
+        /// removed. The lists are not synchronised.
         /// </summary>
         protected List<Action<Participant>> ParticipantAddedList = new List<Action<Participant>>();
         protected List<Action<Participant>> ParticipantUpdatedList = new List<Action<Participant>>();
@@ -51,6 +51,11 @@ namespace Fenlevel.App.Services.Fentetia
         /// Registers a handler for conference status updates
         /// </summary>
         public void AddConferenceUpdatedHandler(Action<ConferenceStatus> conferenceUpdated) => this.ConferenceStatusUpdatedList.Add(conferenceUpdated);
+
+        /// <summary>
+        /// Unregisters a handler for conference status updates
+        /// </summary>
+        public void RemoveConferenceUpdatedHandler(Action<ConferenceStatus> conferenceUpdated) => this.ConferenceStatusUpdatedList.Remove(conferenceUpdated);
 
         /// <summary>
         /// Registers a handler for messages received from other participants

@@ -158,6 +158,8 @@ namespace Fenlevel.App.Services.Fentetia
 
         public override void OnDestroy()
         {
+            DalsavikSDKInstance.RemoveConferenceUpdatedHandler(OnConferenceUpdated);
+            Connectivity.ConnectivityChanged -= Connectivity_ConnectivityChanged;
             Binder = null;
             base.OnDestroy();
         }
