@@ -391,12 +391,13 @@ namespace Fenlevel.App.Services.Authentication
                 var results = await CallCognitoApi<RefreshCognitoAccessToken, RefreshedAccessToken>(url, bodyToHash, default(CancellationToken));
 
                 SecureStorageService.Save("AccessToken", results.AccessToken);
-                // The expiry is stored as an absolute UTC time, like the other paths.
-                SecureStorageService.Save("ExpiresIn", DateTime.UtcNow.Add(TimeSpan.FromSeconds(results.ExpiresIn.Value)).ToString());
-
                 // If expires_in is missing, .Value throws. The catch then turns that into false,
                 // and the new access token is already saved.
-                Settings.LoginExpiresIn = DateTime.UtcNow.Add(TimeSpan.FromSeconds(results.ExpiresIn.Value));
+                var expiresIn = DateTime.UtcNow.Add(TimeSpan.FromSeconds(results.ExpiresIn.Value));
+                // The expiry is stored as an absolute UTC time, like the other paths.
+                SecureStorageService.Save("ExpiresIn", expiresIn.ToString());
+
+                Settings.LoginExpiresIn = expiresIn;
 
                 await LoadAuthDetails();
 
