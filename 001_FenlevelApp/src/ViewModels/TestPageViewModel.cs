@@ -529,8 +529,7 @@ public partial class TestPageViewModel
     {
         if (!success)
         {
-            ConferenceStatusStr = "Conference failed";
-            Busy = false;
+            CreateConferenceFailed(null);
             return;
         }
         var player = AudioManager.CreatePlayer(await FileSystem.OpenAppPackageFileAsync("Audio_on.mp3"));
