@@ -161,12 +161,8 @@ public class GroupsTests(AppFixture app)
 		await Run(vm.UpdateUser);
 		Assert.Equal("H", (await app.Get<IApiClient>().GetUser()).Nickname);
 
-		// First opened offline (a new view model, as on the app's first visit), the page loads no user;
-		// back online, deleting still deletes the account.
-		vm = ActivatorUtilities.CreateInstance<ProfileManagerPageViewModel>(Host.Services);
-		Host.Offline = true;
-		try { await Run(() => vm.InitCommand.ExecuteAsync(null)); }
-		finally { Host.Offline = false; }
+		// First opened offline, the page loads no user; back online, deleting still deletes the account.
+		vm = await ProfileOpenedOffline();
 		Host.Answers.Enqueue("Delete");
 		await Run(() => vm.DeleteUserCommand.ExecuteAsync(null));
 		Assert.Throws<CognitoException>(() => app.Pool.PasswordAuth(email, Password));
@@ -185,15 +181,21 @@ public class GroupsTests(AppFixture app)
 		var user = await app.Get<IApiClient>().GetUser();
 		Assert.Equal(("Cleopatra", "Clee"), (user.Name, user.Nickname));
 
-		// First opened offline (a new view model, as on the app's first visit), the page loads no user;
-		// back online, saving still stores.
-		vm = ActivatorUtilities.CreateInstance<ProfileManagerPageViewModel>(Host.Services);
-		Host.Offline = true;
-		try { await Run(() => vm.InitCommand.ExecuteAsync(null)); }
-		finally { Host.Offline = false; }
+		// First opened offline, the page loads no user; back online, saving still stores.
+		vm = await ProfileOpenedOffline();
 		vm.FirstName = "Cleo";
 		await Run(vm.UpdateUser);
 		Assert.Equal("Cleo", (await app.Get<IApiClient>().GetUser()).Name);
+	}
+
+	/// <summary>The profile page's view model new (as on the app's first visit) and initialized offline, then back online.</summary>
+	static async Task<ProfileManagerPageViewModel> ProfileOpenedOffline()
+	{
+		var vm = ActivatorUtilities.CreateInstance<ProfileManagerPageViewModel>(Host.Services);
+		Host.Offline = true;
+		try { await Run(() => vm.InitCommand.ExecuteAsync(null)); }
+		finally { Host.Offline = false; }
+		return vm;
 	}
 
 	async Task<string> NewUser(string given)
